@@ -1,0 +1,16 @@
+using Microsoft.VisualBasic.Devices;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+
+namespace PriteTec.My
+{
+    [EditorBrowsable(EditorBrowsableState.Never), GeneratedCode("MyTemplate", "8.0.0.0")]
+    internal class MyComputer : Computer
+    {
+        [EditorBrowsable(EditorBrowsableState.Never), DebuggerHidden()]
+        public MyComputer()
+        {
+        }
+    }
+}
