@@ -890,14 +890,16 @@ namespace PasswordControl
 			}
 		}
 
-		public void EnableUser()
+		public void EnableAccount()
 		{
 			this.AccountIsDisabled = false;
+			CommitChanges();
 		}
 
-		public void DisableUser()
+		public void DisableAccount()
 		{
 			this.AccountIsDisabled = true;
+			CommitChanges();
 		}
 
 		public static LorsaRixADUser GetUser(string userName, string strDomain)

@@ -3,7 +3,6 @@ using System.ComponentModel;
 				   
 namespace PasswordControl
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class frmBulkModify : System.Windows.Forms.Form
     {
         internal virtual System.Windows.Forms.RadioButton optNone

@@ -330,13 +330,13 @@ namespace PasswordControl
 
                 if (chkEnableSessionLimitReached.Checked)
                 {
-                    LorsaRixADUser.BrokenConnectionActions b = optDisconnectFromSession.Checked ? LorsaRixADUser.BrokenConnectionActions.DisconnectFromSession : LorsaRixADUser.BrokenConnectionActions.TerminateSession;
+                    LorsaRixADUser.BrokenConnectionActions b = optDisconnectFromSession.Checked ? LorsaRixADUser.BrokenConnectionActions.TS_SESSION_DISCONNECT : LorsaRixADUser.BrokenConnectionActions.TS_SESSION_END;
                     templateQuery.Add(new BulkModifyTemplate("BrokenConnectionAction", b, BulkModifyTemplate.FrameworkTypes.BrokenConnectionActions, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
 
                 if (chkEnableAllowReconnection.Checked)
                 {
-                    LorsaRixADUser.ReconnectionActions r = optFromAnyClient.Checked ? LorsaRixADUser.ReconnectionActions.FromAnyClient : LorsaRixADUser.ReconnectionActions.FromOriginatingClientOnly;
+                    LorsaRixADUser.ReconnectionActions r = optFromAnyClient.Checked ? LorsaRixADUser.ReconnectionActions.TS_SESSION_ANY_CLIENT : LorsaRixADUser.ReconnectionActions.TS_SESSION_ORIGINATING;
                     templateQuery.Add(new BulkModifyTemplate("ReconnectionAction", r, BulkModifyTemplate.FrameworkTypes.ReconnectionActions, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
 

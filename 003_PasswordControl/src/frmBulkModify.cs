@@ -55,7 +55,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TabPage tabEnvironment
 		{
 			get
@@ -71,7 +70,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TabPage tabTerminalServices
 		{
 			get
@@ -85,7 +83,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual GroupBox grpClientDevices
 		{
 			get
@@ -99,7 +96,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual GroupBox grpStartingProgram
 		{
 			get
@@ -113,7 +109,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label49
 		{
 			get
@@ -127,7 +122,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label48
 		{
 			get
@@ -141,7 +135,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TextBox txtStartIn
 		{
 			get
@@ -155,7 +148,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TextBox txtProgramFileName
 		{
 			get
@@ -169,7 +161,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkStartProgramAtLogon
 		{
 			get
@@ -194,7 +185,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label47
 		{
 			get
@@ -208,7 +198,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkEnableDefaultToMainPrinter
 		{
 			get
@@ -230,7 +219,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkEnableConnectPrinters
 		{
 			get
@@ -252,7 +240,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkEnableConnectDrives
 		{
 			get
@@ -274,7 +261,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkDefaultToMainPrinter
 		{
 			get
@@ -288,7 +274,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkConnectPrinters
 		{
 			get
@@ -302,7 +287,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkConnectDrives
 		{
 			get
@@ -316,7 +300,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label50
 		{
 			get
@@ -330,7 +313,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.CheckBox chkClearUserParameters
 		{
 			get
@@ -344,7 +326,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.GroupBox GroupBox10
 		{
 			get
@@ -358,7 +339,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label51
 		{
 			get
@@ -372,7 +352,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual SingleValuedString svsTSProfilePath
 		{
 			get
@@ -386,7 +365,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label52
 		{
 			get
@@ -400,7 +378,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkEnableAllowLogon
 		{
 			get
@@ -422,7 +399,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkAllowLogon
 		{
 			get
@@ -436,7 +412,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.GroupBox GroupBox11
 		{
 			get
@@ -450,7 +425,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkClearTSHomeFolder
 		{
 			get
@@ -475,7 +449,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TextBox txtTSLocalPath
 		{
 			get
@@ -489,7 +462,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkTSLocalPath
 		{
 			get
@@ -514,7 +486,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual ComboBox cboTSHomeDrive
 		{
 			get
@@ -528,7 +499,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual TextBox txtTSHomeFolder
 		{
 			get
@@ -542,7 +512,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual CheckBox chkTSConnect
 		{
 			get
@@ -564,7 +533,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual LinkLabel lnkTSHomeFolder
 		{
 			get
@@ -586,7 +554,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual LinkLabel lnkTSProfile
 		{
 			get
@@ -608,7 +575,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label55
 		{
 			get
@@ -622,7 +588,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown NumEndMin
 		{
 			get
@@ -647,7 +612,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label54
 		{
 			get
@@ -661,7 +625,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numEndHours
 		{
 			get
@@ -683,7 +646,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label53
 		{
 			get
@@ -697,7 +659,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numEndDays
 		{
 			get
@@ -719,7 +680,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.CheckBox chkEndNever
 		{
 			get
@@ -741,7 +701,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.CheckBox chkIdleNever
 		{
 			get
@@ -763,7 +722,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numIdleMin
 		{
 			get
@@ -787,7 +745,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numIdleHours
 		{
 			get
@@ -809,7 +766,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numIdleDays
 		{
 			get
@@ -831,7 +787,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label59
 		{
 			get
@@ -845,7 +800,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label60
 		{
 			get
@@ -859,7 +813,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label61
 		{
 			get
@@ -873,7 +826,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.CheckBox chkActiveNever
 		{
 			get
@@ -895,7 +847,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numActiveMin
 		{
 			get
@@ -919,7 +870,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numActiveHours
 		{
 			get
@@ -941,7 +891,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual NumericUpDown numActiveDays
 		{
 			get
@@ -963,7 +912,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label56
 		{
 			get
@@ -977,7 +925,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label57
 		{
 			get
@@ -991,7 +938,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label58
 		{
 			get
@@ -1005,7 +951,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual DistinguishedName dnManager
 		{
 			get
@@ -1019,7 +964,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual GroupBox grpDNEditor
 		{
 			get
@@ -1033,7 +977,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual DistinguishedName dnOther
 		{
 			get
@@ -1047,7 +990,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual GroupBox grpMVDN
 		{
 			get
@@ -1061,7 +1003,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual MultiValuedDN MultiValuedDN1
 		{
 			get
@@ -1075,7 +1016,6 @@ namespace PasswordControl
 			}
 		}
 
-		[DebuggerStepThrough()]
 		internal virtual System.Windows.Forms.Label Label62
 		{
 			get

@@ -10,6 +10,7 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using Impersonation;
 
 namespace PasswordControl
 {
