@@ -1900,6 +1900,21 @@ namespace PasswordControl
 			setDefaultDomain(defaultDomain);
 		}
 
+		/// <summary>
+		/// The logon domain becomes userDomain; with DynamicDomainList on, every domain of its
+		/// forest is added to the menu. Throws when no domain can be found.
+		/// </summary>
+		private void fillDynamicDomainList()
+		{
+			System.DirectoryServices.ActiveDirectory.Domain logonDomain = System.DirectoryServices.ActiveDirectory.Domain.GetCurrentDomain();
+			userDomain = logonDomain.Name;
+			if (My.MySettings.Default.DynamicDomainList) {
+				foreach (System.DirectoryServices.ActiveDirectory.Domain forestDomain in logonDomain.Forest.Domains) {
+					menuAddDomain(forestDomain.Name);
+				}
+			}
+		}
+
 		private void fillStaticDomainList()
 		{
 			// The setting is a comma-separated list, and empty entries are skipped.
@@ -2089,6 +2104,23 @@ namespace PasswordControl
 				FetchUser();
 				SetStatus();
 			}
+		}
+
+		/// <summary>
+		/// Looks the typed name up in the current domain. An empty box or an unknown name leaves
+		/// no user loaded.
+		/// </summary>
+		private void FetchUser()
+		{
+			wsUser = null;
+			txtUserName.Font = new System.Drawing.Font(txtUserName.Font, System.Drawing.FontStyle.Regular);
+			if (txtUserName.Text.Length > 0 && _dnsDomainName != null) {
+				try {
+					wsUser = LorsaRixADUser.GetUser(txtUserName.Text, _dnsDomainName);
+				} catch (Exception ex) {
+				}
+			}
+			FillInfoDisplay();
 		}
 
 		private void FillInfoDisplay()
@@ -2383,7 +2415,6 @@ namespace PasswordControl
 			// the account is locked.
 			chkAccountIsLocked.Enabled = chkAccountIsLocked.Checked;
 			chkAccountIsLocked.Checked = chkAccountIsLocked.Checked;
-			FillInfoDisplay();
 		}
 
 		private void chkAccountIsLocked_Click(System.Object sender, System.EventArgs e)

@@ -467,6 +467,39 @@ namespace PasswordControl
             }
         }
 
+        /// <summary>
+        /// One top node per user account whose first name and surname match (an empty box matches
+        /// anything), with a child node for each PropertiesToLoad value.
+        /// </summary>
+        private void Search(string firstName, string surname)
+        {
+            tvUsers.Nodes.Clear();
+            if (firstName.Length == 0) firstName = "*";
+            if (surname.Length == 0) surname = "*";
+            System.DirectoryServices.DirectorySearcher searcher = new System.DirectoryServices.DirectorySearcher(new System.DirectoryServices.DirectoryEntry("LDAP://" + DomainName));
+            searcher.Filter = Common.CombineLDAPFilter("(givenName=" + firstName + ")(sn=" + surname + ")", Common.PasswordControlUserFilter);
+            searcher.Sort.PropertyName = "sAMAccountName";
+            searcher.PageSize = 500;
+            foreach (System.DirectoryServices.SearchResult result in searcher.FindAll())
+            {
+                System.Windows.Forms.TreeNode userNode = new System.Windows.Forms.TreeNode(result.Properties["sAMAccountName"][0].ToString());
+                int imageIndex = (Microsoft.VisualBasic.CompilerServices.Conversions.ToInteger(result.Properties["userAccountControl"][0]) & ADS_UF_ACCOUNTDISABLE) == 0 ? 0 : 1;
+                userNode.ImageIndex = imageIndex;
+                userNode.SelectedImageIndex = imageIndex;
+                foreach (string propName in PropertiesToLoad.Keys)
+                {
+                    foreach (object value in result.Properties[propName])
+                    {
+                        System.Windows.Forms.TreeNode valueNode = new System.Windows.Forms.TreeNode(PropertiesToLoad[propName] + ": " + value.ToString());
+                        valueNode.ImageIndex = imageIndex;
+                        valueNode.SelectedImageIndex = imageIndex;
+                        userNode.Nodes.Add(valueNode);
+                    }
+                }
+                tvUsers.Nodes.Add(userNode);
+            }
+        }
+
         private void bttnCancel_Click(object sender, System.EventArgs e)
         {
             // Clearing before Close makes a cancelled dialog look the same to the caller as one
