@@ -64,7 +64,7 @@ lock_llocked() {
 
 # One start at a time on this machine (the DC is machine-wide on port 389); samba must not
 # inherit this lock (fd 9).
-exec 9>"${TMPDIR:-/tmp}/example-local-dc.lock"
+exec 9>/tmp/example-local-dc.lock
 flock -w 180 9 || die "another start.sh holds the lock"
 
 if answering; then
@@ -99,7 +99,7 @@ if [ ! -f "$SEEDED" ]; then
 fi
 
 if [ -z "$(our_pid)" ]; then
-    if ss -ltn 2>/dev/null | grep -qE '127\.0\.0\.1:389\b'; then
+    if (exec 3<>/dev/tcp/127.0.0.1/389) 2>/dev/null; then
         die "port 389 is taken by something that does not answer as DC=example,DC=local"
     fi
     mkdir -p "$AD/run" "$AD/log"

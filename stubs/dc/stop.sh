@@ -44,7 +44,7 @@ if [ -n "$pid" ] && ours "$pid"; then
     fi
     # Its worker processes close port 389 shortly after the master exits.
     for i in $(seq 1 40); do
-        ss -ltn 2>/dev/null | grep -qE '127\.0\.0\.1:389\b' || break
+        (exec 3<>/dev/tcp/127.0.0.1/389) 2>/dev/null || break
         sleep 0.25
     done
     echo "dc/stop.sh: stopped samba $pid"
