@@ -168,5 +168,162 @@ namespace Tests
             MySettings.Default.Reset();
             MySettings.Default.Save();
         }
+        static Form Answer(Form w, params (string box, string text)[] entries)
+        {
+            foreach (var (box, text) in entries) w.Controls.Find(box, true)[0].Text = text;
+            return w;
+        }
+
+        [Fact]
+        public void ConnectAsAnotherAccountAndBackToSelf()
+        {
+            Load("jdoe");
+            f.txtPassword.Text = "Other.Pass42";
+            Ui.Run(() => f.ConnectAsToolStripMenuItem.PerformClick(), w => { ((Button)Answer(w, ("txtUsername", "helpdesk"), ("txtPassword", "Help.Desk1")).AcceptButton).PerformClick(); return true; });
+            Assert.True(f.ConnectAsSelfToolStripMenuItem.Visible);
+            var refused = Ui.Run(() => f.bttnChange.PerformClick());
+            Assert.DoesNotContain("Password Changed", refused);
+            Assert.NotEmpty(refused);
+            Ui.Run(() => f.ConnectAsSelfToolStripMenuItem.PerformClick());
+            Assert.Equal(new[] { "Password Changed" }, Ui.Run(() => f.bttnChange.PerformClick()));
+            Read("jdoe").SetPassword("Start.Pass1");
+            var failed = Ui.Run(() => f.ConnectAsToolStripMenuItem.PerformClick(), w =>
+            {
+                if (w.Controls.Find("txtUsername", true).Length == 0) return false;
+                ((Button)Answer(w, ("txtUsername", "helpdesk"), ("txtPassword", "wrong")).AcceptButton).PerformClick();
+                return true;
+            });
+            Assert.StartsWith("Impersonation Failed", failed.Single());
+        }
+
+        [Fact]
+        public void DomainsComeFromTheMenuOtherAndTheDomainList()
+        {
+            Ui.Run(() => f.OtherToolStripMenuItem.PerformClick());
+            Assert.Equal("example.local", f.dnsDomainName);
+            Ui.Run(() => f.DomainListToolStripMenuItem.PerformClick(), w =>
+            {
+                var list = (frmDomainList)w;
+                list.txtDomain.Text = "example.local";
+                list.bttnAdd.PerformClick();
+                list.chkDynamicDomainList.Checked = false;
+                list.bttnSave.PerformClick();
+                return true;
+            });
+            Assert.Equal("example.local", MySettings.Default.DomainList);
+            Assert.Single(f.DomainToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>(), i => i.Text == "example.local");
+            MySettings.Default.Reset();
+            MySettings.Default.Save();
+        }
+
+        [Fact]
+        public void DomainPolicyShowsTheSeededPolicy()
+        {
+            string length = null, threshold = null, duration = null;
+            Ui.Run(() => f.DomainPolicyToolStripMenuItem.PerformClick(), w =>
+            {
+                var policy = (frmDomainPolicy)w;
+                length = policy.lblMimimumPasswordLength.Text;
+                threshold = policy.lblThreshold.Text;
+                duration = policy.lblDuration.Text;
+                return false;
+            });
+            Assert.Equal("7 characters", length);
+            Assert.Equal("3 invalid logon attempts", threshold);
+            Assert.Equal("30 minutes", duration);
+        }
+
+        [Fact]
+        public void SearchByNameLoadsThePickedUser()
+        {
+            string[] hits = null;
+            Ui.Run(() => f.SearchToolStripMenuItem.PerformClick(), w =>
+            {
+                var search = (frmSearch)w;
+                search.txtSurname.Text = "Doe";
+                search.bttnSearch.PerformClick();
+                hits = search.tvUsers.Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray();
+                search.tvUsers.SelectedNode = search.tvUsers.Nodes[0].Nodes.Count > 0 ? search.tvUsers.Nodes[0].Nodes[0] : search.tvUsers.Nodes[0];
+                search.bttnOK.PerformClick();
+                return true;
+            });
+            Assert.Equal(new[] { "jdoe" }, hits);
+            Assert.Equal("jdoe", f.tvInfoDisplay.Nodes[0].Text);
+        }
+
+        [Fact]
+        public void PropertiesToLoadAreSavedAndShown()
+        {
+            Ui.Run(() => f.PropertiesToLoadToolStripMenuItem.PerformClick(), w =>
+            {
+                var props = (frmProperties)w;
+                props.txtName.Text = "userPrincipalName";
+                props.txtDisplayName.Text = "Logon Name";
+                props.bttnAddProperty.PerformClick();
+                props.bttnSave.PerformClick();
+                return true;
+            });
+            Load("jsmith");
+            Assert.Contains(f.tvInfoDisplay.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "Logon Name: jsmith@example.local");
+            var saved = MySettings.Default.PropertiesToLoad;
+            Assert.Equal("Logon Name", Common.XMLToNameValueCollection(ref saved)["userPrincipalName"]);
+            MySettings.Default.Reset();
+            MySettings.Default.Save();
+        }
+
+        [Fact]
+        public void TheGalleryStepsThroughTheUsersPictures()
+        {
+            Load("pphoto");
+            string before = null, after = null;
+            Ui.Run(() => f.mnuUserImage.PerformClick(), w =>
+            {
+                var gallery = (frmImageGallery)w;
+                before = gallery.lblDisplay.Text;
+                gallery.bttnNext.PerformClick();
+                after = gallery.lblDisplay.Text;
+                return false;
+            });
+            Assert.Equal("1 / 3", before);
+            Assert.Equal("2 / 3", after);
+        }
+
+        [Fact]
+        public void ToolsRunTheScriptsWithTheUsersPath()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "pc-scripts");
+            System.IO.Directory.CreateDirectory(folder);
+            string script = System.IO.Path.Combine(folder, "Report.vbs"), output = script + ".out";
+            System.IO.File.WriteAllText(script, "#!/bin/sh\necho \"$@\" > \"$0.out\"\n");
+            Mono.Unix.Native.Syscall.chmod(script, Mono.Unix.Native.FilePermissions.ACCESSPERMS);
+            System.IO.File.Delete(output);
+            MySettings.Default.PasswordControlScriptsPath = folder;
+            Ui.Call(f, "loadTools");
+            Load("jsmith");
+            var item = f.ToolsToolStripMenuItem.DropDownItems.Cast<ToolStripItem>().Single();
+            Assert.Equal("Report", item.Text);
+            item.PerformClick();
+            for (int i = 0; i < 50 && !System.IO.File.Exists(output); i++) System.Threading.Thread.Sleep(100);
+            Assert.StartsWith("/ADsPath:LDAP://", System.IO.File.ReadAllText(output));
+            MySettings.Default.Reset();
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndKeepsTheUpdateChoice()
+        {
+            string version = null;
+            Ui.Run(() => f.AboutToolStripMenuItem.PerformClick(), w =>
+            {
+                var about = (frmAbout)w;
+                version = about.lblVersion.Text;
+                about.chkCheckForNewVersionsOnStartup.Checked = true;
+                return false;
+            });
+            Assert.StartsWith(Application.ProductVersion, version);
+            MySettings.Default.Reload();
+            Assert.True(MySettings.Default.CheckForNewVersionOnStartup);
+            MySettings.Default.Reset();
+            MySettings.Default.Save();
+        }
     }
 }
