@@ -52,6 +52,7 @@ namespace PasswordControl
                 MySettingsProperty.Settings.BulkModifyAutoRefresh = chkAutoRefresh.Checked;
                 // MaxLength is 1, so this is at most one character and may be empty.
                 MySettingsProperty.Settings.MultiValuedAttributeSeparator = txtMVSep.Text;
+                MySettingsProperty.Settings.Save();
                 Close();
             }
             else

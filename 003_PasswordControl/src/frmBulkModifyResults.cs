@@ -493,7 +493,7 @@ namespace PasswordControl
 							template.ModifyMode = BulkModifyTemplate.ModifyModes.Replace;
 							foreach (XPathNavigator valueNode in node.SelectSingleNode("OldValues").SelectChildren("Value", ""))
 							{
-								var strValue = valueNode.InnerXml;
+								var strValue = valueNode.Value;
 								switch (frameworkType)
 								{
 									case BulkModifyTemplate.FrameworkTypes.ByteArray:
@@ -522,7 +522,9 @@ namespace PasswordControl
 										break;
 								}
 							}
-							templates.Add(template);
+							// Undone last to first, so an attribute changed twice ends with the
+							// values it had before the first change.
+							templates.Insert(0, template);
 							break;
 					}
 				}
