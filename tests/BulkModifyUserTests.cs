@@ -21,12 +21,8 @@ namespace Tests
         const string Brown = "CN=John Brown,OU=Sales,OU=Staff,DC=example,DC=local";
         const string Doe = "CN=Jane Doe,OU=Sales,OU=Staff,DC=example,DC=local";
         const string Lists = "CN=UD_Lists,OU=Groups,DC=example,DC=local";
-        static readonly string Logs = Path.GetFullPath("tests/results/logs");
-
-        public BulkModifyUserTests()
-        {
-            MySettings.Default.BulkModifyLogsPath = Logs;
-        }
+        // The default logs folder, in the documents folder of the tests' home.
+        static readonly string Logs = Common.LogFileFolder(true);
 
         static DirectoryEntry Entry(string dn) => new DirectoryEntry("LDAP://" + dn);
 
@@ -251,7 +247,7 @@ namespace Tests
                 f.txtPath.Text = folder;
                 f.chkAutoShowBulkModify.Checked = show;
                 f.txtMVSep.Text = "|";
-                f.bttnOK.PerformClick();
+                Assert.Empty(Ui.Run(() => f.bttnOK.PerformClick()));
                 MySettings.Default.Reload();
                 Assert.Equal(folder, MySettings.Default.BulkModifyLogsPath);
                 Assert.Equal(show, MySettings.Default.DisplayResultsAfterBulkModify);

@@ -32,9 +32,10 @@ namespace PasswordControl
             string strADPath = "";
             try
             {
-                // Lower-casing lets the %mydocuments% token match in any case; the expanded path
-                // is used only for the existence check.
-                strADPath = txtPath.Text.ToLower().Replace("%mydocuments%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments);
+                // The %mydocuments% token matches in any case (the rest of the path keeps its case,
+                // which matters where paths are case-sensitive); the expanded path is used only for
+                // the existence check.
+                strADPath = Microsoft.VisualBasic.Strings.Replace(txtPath.Text, "%mydocuments%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments, 1, -1, Microsoft.VisualBasic.CompareMethod.Text);
             }
             catch (Exception ex)
             {
