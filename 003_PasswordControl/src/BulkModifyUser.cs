@@ -316,6 +316,7 @@ namespace PasswordControl
 			}
 			string requested = Conversions.ToString(r.NewValues[0]);
 			string value = resolveConflict(r, requested);
+			r.NewValues[0] = value;
 			_user.Rename("CN=" + escapeRDN(value));
 			setWrittenResult(r, requested, value);
 		}
