@@ -153,6 +153,8 @@ namespace Tests
             {
                 Set(dn, "description", null);
                 Set(dn, "info", null);
+                // The rollback writes back the 0 the unset value read as.
+                Set(dn, "msTSMaxIdleTime", null);
             }
         }
 
@@ -203,7 +205,7 @@ namespace Tests
             try
             {
                 bmu.ApplyModifications();
-                Assert.Equal(new[] { R.Failure, R.Warning, R.Warning }, bmu.BulkModifyResults.Select(r => r.Result));
+                Assert.Equal(new[] { R.Failure, R.Warning, R.Warning }, bmu.BulkModifyResults.Select(r => r.Result).ToArray());
                 Assert.Equal("jbrown1", Values("<GUID=" + guid + ">", "sAMAccountName")[0]);
                 Assert.Contains("CN=John Brown1,", bmu.User.Path);
 
