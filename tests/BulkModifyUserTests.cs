@@ -31,6 +31,7 @@ namespace Tests
         static void Set(string dn, string attribute, object value)
         {
             var e = Entry(dn);
+            if (value == null && e.Properties[attribute].Count == 0) return;
             if (value == null) e.Properties[attribute].Clear(); else e.Properties[attribute].Value = value;
             e.CommitChanges();
         }
@@ -82,6 +83,8 @@ namespace Tests
             return shown;
         }
 
+        static long Expires(string dn) => LorsaRixADUser.IADsLargeIntegerToInt64((ActiveDs.IADsLargeInteger)Entry(dn).Properties["accountExpires"].Value);
+
         static byte[] Hours(byte b) => Enumerable.Repeat(b, 21).ToArray();
 
         [Fact]
@@ -92,6 +95,7 @@ namespace Tests
                 Set(dn, "description", "R&D <old>");
                 Set(dn, "info", "to clear");
             }
+            long until = new DateTime(2030, 1, 2).ToFileTime();
             var templates = new List<T>
             {
                 Template("description", "Bulk <attr>sn</attr>", T.FrameworkTypes.String, T.ModifyModes.Replace, true),
@@ -103,58 +107,72 @@ namespace Tests
                 Multi("MemberOf", T.ModifyModes.Append, Lists),
                 Template("LogonHours", Hours(0xFF), T.FrameworkTypes.ByteArray, T.ModifyModes.Replace),
                 Template("MaxIdleTime", 15, T.FrameworkTypes.Int32, T.ModifyModes.Replace),
+                Template("accountExpires", until, T.FrameworkTypes.IADsLargeInteger, T.ModifyModes.Replace),
                 Template("countryCode", "abc", T.FrameworkTypes.Int32, T.ModifyModes.Replace),
             };
-            string log = Run(templates, Brown, Doe);
-
-            var brown = new LorsaRixADUser("LDAP://" + Brown);
-            Assert.Equal("Bulk Brown", brown.Properties["description"].Value);
-            Assert.Equal("Bulk Doe", Values(Doe, "description")[0]);
-            Assert.Equal(new object[] { "555-0102" }, Values(Doe, "otherTelephone"));
-            Assert.Empty(Values(Doe, "info"));
-            Assert.True(brown.AccountIsSensitiveAndCannotBeDelegated);
-            Assert.Contains(Lists, Values(Doe, "memberOf"));
-            Assert.Equal(Hours(0xFF), (byte[])brown.Properties["logonHours"].Value);
-            Assert.Equal(15, brown.MaxIdleTime);
-            Assert.Equal(513, brown.Properties["primaryGroupID"].Value);
-
-            var f = Open(log);
             try
             {
-                Assert.Equal("2", Count(f.lblNumUsers));
-                Assert.Equal("16", Count(f.lblSuccessful));
-                Assert.Equal("2", Count(f.lblFailed));
-                Assert.Equal("2", Count(f.lblValidationErrors));
-                var doc = new XmlDocument();
-                doc.Load(log);
-                Assert.Equal("Failure", doc.SelectSingleNode("//Attribute[@Name='primaryGroupId']/@Result").Value);
-                // Both users hold a failure, so hiding failures hides both.
-                f.chkFailed.Checked = false;
-                Assert.Empty(f.tvLog.Nodes);
-                f.chkFailed.Checked = true;
-                Assert.Equal(2, f.tvLog.Nodes.Count);
+                string log = Run(templates, Brown, Doe);
 
-                var rolledBack = Rollback(f);
-                Assert.Equal("0", Count(rolledBack.lblFailed));
-                rolledBack.Close();
+                var brown = new LorsaRixADUser("LDAP://" + Brown);
+                Assert.Equal("Bulk Brown", brown.Properties["description"].Value);
+                Assert.Equal("Bulk Doe", Values(Doe, "description")[0]);
+                Assert.Equal(new object[] { "555-0102" }, Values(Doe, "otherTelephone"));
+                Assert.Empty(Values(Doe, "info"));
+                Assert.True(brown.AccountIsSensitiveAndCannotBeDelegated);
+                Assert.Contains(Lists, Values(Doe, "memberOf"));
+                Assert.Equal(Hours(0xFF), (byte[])brown.Properties["logonHours"].Value);
+                Assert.Equal(15, brown.MaxIdleTime);
+                Assert.Equal(until, Expires(Doe));
+                Assert.Equal(513, brown.Properties["primaryGroupID"].Value);
+
+                var f = Open(log);
+                try
+                {
+                    Assert.Equal("2", Count(f.lblNumUsers));
+                    Assert.Equal("18", Count(f.lblSuccessful));
+                    Assert.Equal("2", Count(f.lblFailed));
+                    Assert.Equal("2", Count(f.lblValidationErrors));
+                    var doc = new XmlDocument();
+                    doc.Load(log);
+                    Assert.Equal("Failure", doc.SelectSingleNode("//Attribute[@Name='primaryGroupId']/@Result").Value);
+                    // Both users hold a failure, so hiding failures hides both.
+                    f.chkFailed.Checked = false;
+                    Assert.Empty(f.tvLog.Nodes);
+                    f.chkFailed.Checked = true;
+                    Assert.Equal(2, f.tvLog.Nodes.Count);
+
+                    var rolledBack = Rollback(f);
+                    Assert.Equal("0", Count(rolledBack.lblFailed));
+                    rolledBack.Close();
+                }
+                finally
+                {
+                    f.Close();
+                }
+                brown = new LorsaRixADUser("LDAP://" + Brown);
+                Assert.Equal("R&D <old>", brown.Properties["description"].Value);
+                Assert.Equal("to clear", Values(Doe, "info")[0]);
+                Assert.Empty(Values(Doe, "otherTelephone"));
+                Assert.False(brown.AccountIsSensitiveAndCannotBeDelegated);
+                Assert.DoesNotContain(Lists, Values(Doe, "memberOf"));
+                Assert.Empty(Values(Brown, "logonHours"));
+                // Never expires, as seeded (0x7FFFFFFFFFFFFFFF, whose low half has the top bit set).
+                Assert.Equal(long.MaxValue, Expires(Brown));
             }
             finally
             {
-                f.Close();
-            }
-            brown = new LorsaRixADUser("LDAP://" + Brown);
-            Assert.Equal("R&D <old>", brown.Properties["description"].Value);
-            Assert.Equal("to clear", Values(Doe, "info")[0]);
-            Assert.Empty(Values(Doe, "otherTelephone"));
-            Assert.False(brown.AccountIsSensitiveAndCannotBeDelegated);
-            Assert.DoesNotContain(Lists, Values(Doe, "memberOf"));
-            Assert.Empty(Values(Brown, "logonHours"));
-            foreach (string dn in new[] { Brown, Doe })
-            {
-                Set(dn, "description", null);
-                Set(dn, "info", null);
-                // The rollback writes back the 0 the unset value read as.
-                Set(dn, "msTSMaxIdleTime", null);
+                // The seeded state, whatever the rollback did (it writes back the 0 an unset
+                // MaxIdleTime read as).
+                foreach (string dn in new[] { Brown, Doe })
+                {
+                    foreach (string a in new[] { "description", "info", "otherTelephone", "logonHours", "msTSMaxIdleTime" })
+                        Set(dn, a, null);
+                    Set(dn, "userAccountControl", (int)Entry(dn).Properties["userAccountControl"].Value & ~0x100000);
+                    Set(dn, "accountExpires", LorsaRixADUser.Int64ToIADsLargeInteger(long.MaxValue));
+                    var group = Entry(Lists);
+                    if (group.Properties["member"].Contains(dn)) { group.Properties["member"].Remove(dn); group.CommitChanges(); }
+                }
             }
         }
 
@@ -167,24 +185,30 @@ namespace Tests
             File.WriteAllBytes(first, Enumerable.Range(0, 3000).Select(i => (byte)i).ToArray());
             File.WriteAllBytes(second, Enumerable.Range(0, 2000).Select(i => (byte)(i * 7)).ToArray());
             var photo = new T("thumbnailPhoto", T.FrameworkTypes.ByteArray, T.ModifyModes.Replace, false) { Instructions = "PATH:" + first };
-            Run(new List<T> { photo }, Brown);
-            photo.Instructions = "PATH:" + Path.Combine(Logs, "missing.jpg");
-            var missing = new List<T> { photo };
-            var user = new LorsaRixADUser("LDAP://" + Brown);
-            var bmu = new BulkModifyUser(ref user, ref missing);
-            bmu.ApplyModifications();
-            Assert.Equal(R.ValidationError, bmu.BulkModifyResults[0].Result);
+            try
+            {
+                Run(new List<T> { photo }, Brown);
+                photo.Instructions = "PATH:" + Path.Combine(Logs, "missing.jpg");
+                var missing = new List<T> { photo };
+                var user = new LorsaRixADUser("LDAP://" + Brown);
+                var bmu = new BulkModifyUser(ref user, ref missing);
+                bmu.ApplyModifications();
+                Assert.Equal(R.ValidationError, bmu.BulkModifyResults[0].Result);
 
-            photo.Instructions = "PATH:" + second;
-            string log = Run(new List<T> { photo }, Brown);
-            Assert.True(File.Exists(log.Substring(0, log.Length - 4) + "_data"));
-            Assert.Equal(File.ReadAllBytes(second), (byte[])Values(Brown, "thumbnailPhoto")[0]);
+                photo.Instructions = "PATH:" + second;
+                string log = Run(new List<T> { photo }, Brown);
+                Assert.True(File.Exists(log.Substring(0, log.Length - 4) + "_data"));
+                Assert.Equal(File.ReadAllBytes(second), (byte[])Values(Brown, "thumbnailPhoto")[0]);
 
-            var f = Open(log);
-            Rollback(f).Close();
-            f.Close();
-            Assert.Equal(File.ReadAllBytes(first), (byte[])Values(Brown, "thumbnailPhoto")[0]);
-            Set(Brown, "thumbnailPhoto", null);
+                var f = Open(log);
+                Rollback(f).Close();
+                f.Close();
+                Assert.Equal(File.ReadAllBytes(first), (byte[])Values(Brown, "thumbnailPhoto")[0]);
+            }
+            finally
+            {
+                Set(Brown, "thumbnailPhoto", null);
+            }
         }
 
         // A name in use is refused unless ConflictResolution is asked for; then it gets a number.

@@ -983,9 +983,9 @@ namespace PasswordControl
 				val = (long)(value.HighPart);
 				val <<= 32;
 				checked{
-				// LowPart is a signed int, so a low half of 0x80000000 or more is added as
-				// negative; checked makes overflow throw.
-				return val + value.LowPart;
+				// LowPart holds the low 32 bits, so it is added unsigned: 0x7FFFFFFF/-1 (never
+				// expires) gives 0x7FFFFFFFFFFFFFFF, the inverse of Int64ToIADsLargeInteger.
+				return val + unchecked((uint)value.LowPart);
 				}
 			}
 			return val;
