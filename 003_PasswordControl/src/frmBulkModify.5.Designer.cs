@@ -407,7 +407,7 @@ namespace PasswordControl
 
                 if (chkTSLocalPath.Checked)
                 {
-                    templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDirectory", txtTSHomeFolder.Text, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Replace, true));
+                    templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDirectory", txtTSLocalPath.Text, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Replace, true));
                     templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDrive", null, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Clear, true)); //When using a local path you need to clear the Drive instead of wsetting it
                 }
 
