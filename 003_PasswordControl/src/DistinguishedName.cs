@@ -54,7 +54,6 @@ namespace PasswordControl
          // 
          // txtDN
          // 
-         this.txtDN.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
          this.txtDN.Location = new System.Drawing.Point(0, 1);
          this.txtDN.Name = "txtDN";
          this.txtDN.Size = new System.Drawing.Size(223, 20);
@@ -62,7 +61,6 @@ namespace PasswordControl
          // 
          // bttnCheckDN
          // 
-         this.bttnCheckDN.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
          this.bttnCheckDN.Location = new System.Drawing.Point(228, 0);
          this.bttnCheckDN.Name = "bttnCheckDN";
          this.bttnCheckDN.Size = new System.Drawing.Size(75, 23);
@@ -72,7 +70,6 @@ namespace PasswordControl
          // 
          // chkClear
          // 
-         this.chkClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
          this.chkClear.AutoSize = true;
          this.chkClear.Location = new System.Drawing.Point(228, 29);
          this.chkClear.Name = "chkClear";
@@ -411,6 +408,7 @@ namespace PasswordControl
       #region Constructors
       public DistinguishedName() : base()
       {
+         this.Resize += DistinguishedName_Resize;
          this._attributeName = "";
          // Required by the Windows Form Designer
          this.InitializeComponent();
@@ -418,6 +416,17 @@ namespace PasswordControl
       #endregion
 
       #region Event Handlers
+      /// <summary>
+      /// The name box takes the width the Check Name button leaves; the button and the Clear box
+      /// keep to the right edge.
+      /// </summary>
+      private void DistinguishedName_Resize(object sender, System.EventArgs e)
+      {
+         this.bttnCheckDN.Left = this.Width - this.bttnCheckDN.Width;
+         this.chkClear.Left = this.bttnCheckDN.Left;
+         this.txtDN.Width = this.bttnCheckDN.Left - 5;
+      }
+
       private void bttnCheckDN_Click(object sender, System.EventArgs e)
       {
          // run dn check

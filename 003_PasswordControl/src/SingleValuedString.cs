@@ -42,6 +42,15 @@ namespace PasswordControl
             }
         }
 
+        private Panel _pnlClear;
+
+        internal virtual Panel pnlClear
+        {
+            get { return this._pnlClear; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set { this._pnlClear = value; }
+        }
+
         private CheckBox _chkClear;
 
         internal virtual CheckBox chkClear
@@ -66,7 +75,9 @@ namespace PasswordControl
         private void InitializeComponent()
         {
             this.txtValue = new System.Windows.Forms.TextBox();
+            this.pnlClear = new System.Windows.Forms.Panel();
             this.chkClear = new System.Windows.Forms.CheckBox();
+            this.pnlClear.SuspendLayout();
             this.SuspendLayout();
             // 
             // txtValue
@@ -77,17 +88,24 @@ namespace PasswordControl
             this.txtValue.Size = new System.Drawing.Size(292, 20);
             this.txtValue.TabIndex = 0;
             // 
+            // pnlClear
+            // 
+            this.pnlClear.Controls.Add(this.chkClear);
+            this.pnlClear.Dock = System.Windows.Forms.DockStyle.Right;
+            this.pnlClear.Location = new System.Drawing.Point(292, 0);
+            this.pnlClear.Name = "pnlClear";
+            this.pnlClear.Size = new System.Drawing.Size(50, 20);
+            this.pnlClear.TabIndex = 1;
+            // 
             // chkClear
             // 
-            this.chkClear.CheckAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.chkClear.Dock = System.Windows.Forms.DockStyle.Right;
-            this.chkClear.Location = new System.Drawing.Point(292, 0);
+            this.chkClear.Dock = System.Windows.Forms.DockStyle.Top;
+            this.chkClear.Location = new System.Drawing.Point(0, 0);
             this.chkClear.Name = "chkClear";
-            this.chkClear.Padding = new System.Windows.Forms.Padding(4, 2, 0, 0);
+            this.chkClear.Padding = new System.Windows.Forms.Padding(4, 0, 0, 0);
             this.chkClear.Size = new System.Drawing.Size(50, 20);
-            this.chkClear.TabIndex = 1;
+            this.chkClear.TabIndex = 0;
             this.chkClear.Text = "Clear";
-            this.chkClear.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             this.chkClear.UseVisualStyleBackColor = true;
             // 
             // SingleValuedString
@@ -95,9 +113,10 @@ namespace PasswordControl
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.txtValue);
-            this.Controls.Add(this.chkClear);
+            this.Controls.Add(this.pnlClear);
             this.Name = "SingleValuedString";
             this.Size = new System.Drawing.Size(342, 20);
+            this.pnlClear.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -184,7 +203,7 @@ namespace PasswordControl
             set
             {
                 _allowClear = value;
-                chkClear.Visible = value;
+                pnlClear.Visible = value;
                 if (!value && _modifyMode == BulkModifyTemplate.ModifyModes.Clear)
                 {
                     ModifyMode = BulkModifyTemplate.ModifyModes.None;

@@ -16,7 +16,17 @@ namespace PasswordControl
             BulkModifyTemplates.Clear();
             validationErrors = 0;
 
-            addOther();
+            // A value on the Other tab that cannot be read (octet text that is not in the chosen
+            // format) is reported like the other validation errors, and the form stays open.
+            try
+            {
+                addOther();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The value on the Other tab could not be read:\r\n" + ex.Message, "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
 
             //Text based Attributes on the Account Tab
             List<BulkModifyTemplate> templateQuery = BulkModifyTemplates;

@@ -25,6 +25,7 @@ namespace PasswordControl
 				var withBlock = ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaProperty)adProperties[cboADProperties.Text]);
 				lblSyntax.Text = "Syntax:" + Enum.GetName(typeof(System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax), withBlock.Syntax);
 				svsOther.AttributeName = withBlock.Name;
+				lblPropertyName.Text = withBlock.Name + ":";
 				switch (withBlock.Syntax)
 				{
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.CaseExactString:
