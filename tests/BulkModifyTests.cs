@@ -27,7 +27,7 @@ namespace Tests
                 F = new frmBulkModify();
                 F.DNSDomainName = Environment.GetEnvironmentVariable("LOGON_DOMAIN") ?? "example.local";
                 F.Show();
-                Pump(() => !F.LoadAttributeWait1.Visible);   // attribute list read from the schema
+                Pump(() => F.cboADProperties.Items.Count > 0);   // the attribute list, read from the schema
             }
 
             public void Tab(TabPage page) { F.TabC.SelectedTab = page; Application.DoEvents(); }
@@ -39,7 +39,14 @@ namespace Tests
                 return F.BulkModifyTemplates;
             }
 
-            public void Dispose() { if (!F.IsDisposed) F.Close(); }
+            // The program leaves its closed dialogs undisposed; disposing them here keeps Mono's
+            // finalizer from tearing them down after their owner is gone.
+            public void Dispose()
+            {
+                if (!F.IsDisposed) F.Close();
+                foreach (Form f in Dialogs) f.Dispose();
+                Dialogs.Clear();
+            }
         }
 
         static void Pump(Func<bool> until, int ms = 30000)
@@ -48,6 +55,8 @@ namespace Tests
             while (!until() && sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
             Assert.True(until(), "timed out");
         }
+
+        static readonly List<Form> Dialogs = new List<Form>();
 
         // Answers the next window of the named type once it is shown (modal dialogs, message boxes).
         static void OnNextWindow(string typeName, Action<Form> answer)
@@ -58,6 +67,7 @@ namespace Tests
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible);
                 if (f == null) return;
                 t.Stop(); t.Dispose();
+                Dialogs.Add(f);
                 answer(f);
             };
             t.Start();
@@ -373,11 +383,13 @@ namespace Tests
             using (var b = new Bulk())
             {
                 b.Tab(b.F.tabOther);
+                Assert.Subset(new HashSet<object>(b.F.cboADProperties.Items.Cast<object>()),   // from user and its superclasses
+                    new HashSet<object> { "sAMAccountName", "department", "sn", "seeAlso", "description" });
                 var editors = new Dictionary<string, GroupBox>
                 {
                     { "employeeNumber", b.F.grpSingleValuedString }, { "logonCount", b.F.grpSingleValuedString },
-                    { "otherTelephone", b.F.grpMultivaluedEditor }, { "manager", b.F.grpDNEditor }, { "seeAlso", b.F.grpMVDN },
-                    { "thumbnailPhoto", b.F.grpOctetStringEditor }, { "msNPAllowDialIn", b.F.grpBlnEditor },
+                    { "otherTelephone", b.F.grpMultivaluedEditor }, { "manager", b.F.grpDNEditor }, { "secretary", b.F.grpMVDN },
+                    { "thumbnailPhoto", b.F.grpOctetStringEditor }, { "msNPAllowDialin", b.F.grpBlnEditor },
                 };
                 foreach (var e in editors)
                 {
@@ -389,7 +401,7 @@ namespace Tests
                 b.F.chkBlnEnable.Checked = true;
                 b.F.optBlnTrue.Checked = true;
                 var list = b.OK();
-                Expect(list, "msNPAllowDialIn", BulkModifyTemplate.ModifyModes.Replace, true);
+                Expect(list, "msNPAllowDialin", BulkModifyTemplate.ModifyModes.Replace, true);
             }
         }
 
@@ -447,7 +459,7 @@ namespace Tests
             using (var b = new Bulk())
             {
                 b.Tab(b.F.tabOther);
-                b.F.cboADProperties.SelectedItem = "seeAlso";
+                b.F.cboADProperties.SelectedItem = "secretary";
                 var mv = b.F.MultiValuedDN1;
                 mv.optAppend.Checked = true;
                 mv.txtDN.Text = "jdoe";
@@ -456,7 +468,7 @@ namespace Tests
                 Assert.True(mv.lblDNOK.Visible);
                 mv.bttnAdd.PerformClick();
                 var list = b.OK();
-                Expect(list, "seeAlso", BulkModifyTemplate.ModifyModes.Append, "CN=Jane Doe,OU=Sales," + Staff);
+                Expect(list, "secretary", BulkModifyTemplate.ModifyModes.Append, "CN=Jane Doe,OU=Sales," + Staff);
             }
         }
     }

@@ -464,7 +464,7 @@ namespace AlleZa {
             // LogonHours
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.AddRange(hourPanels);
             this.Controls.AddRange(hourButtons);
             this.Controls.AddRange(hourLabels);

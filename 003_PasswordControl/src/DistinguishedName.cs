@@ -131,7 +131,7 @@ namespace PasswordControl
          // DistinguishedName
          // 
          this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
          this.Controls.Add(this.lblDNError);
          this.Controls.Add(this.lblDNOK);
          this.Controls.Add(this.lblUnverified);
@@ -408,7 +408,7 @@ namespace PasswordControl
       #region Constructors
       public DistinguishedName() : base()
       {
-         this.Resize += DistinguishedName_Resize;
+         this.Layout += DistinguishedName_Layout;
          this._attributeName = "";
          // Required by the Windows Form Designer
          this.InitializeComponent();
@@ -420,7 +420,7 @@ namespace PasswordControl
       /// The name box takes the width the Check Name button leaves; the button and the Clear box
       /// keep to the right edge.
       /// </summary>
-      private void DistinguishedName_Resize(object sender, System.EventArgs e)
+      private void DistinguishedName_Layout(object sender, System.Windows.Forms.LayoutEventArgs e)
       {
          this.bttnCheckDN.Left = this.Width - this.bttnCheckDN.Width;
          this.chkClear.Left = this.bttnCheckDN.Left;

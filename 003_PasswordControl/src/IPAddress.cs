@@ -120,7 +120,7 @@ namespace PasswordControl
 			//IPAddress
 			//
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6.0f, 13.0f);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
 			this.Controls.Add(this.picNotValid);
 			this.Controls.Add(this.txtIP1);
 			this.Controls.Add(this.txtIP4);

@@ -62,7 +62,7 @@ namespace PasswordControl
             // LoadAttributeWait
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.lblLoading);
             this.Controls.Add(this.ProgressBar1);
             this.Name = "LoadAttributeWait";

@@ -247,7 +247,7 @@ namespace PasswordControl
          // MultiValuedDN
          // 
          this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
          this.Controls.Add(this.lblDNError);
          this.Controls.Add(this.lblDNOK);
          this.Controls.Add(this.lblUnverified);

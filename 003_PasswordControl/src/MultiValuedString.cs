@@ -342,7 +342,7 @@ namespace PasswordControl
             // MultiValuedString
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.chkDuplicates);
             this.Controls.Add(this.pnlMVString);
             this.Controls.Add(this.GroupBox5);

@@ -281,7 +281,7 @@ namespace PasswordControl {
             // OctetString
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.pnlEdit);
             this.Controls.Add(this.GroupBox5);
             this.Name = "OctetString";

@@ -111,7 +111,7 @@ namespace PasswordControl
             // SingleValuedString
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6.0F, 13.0F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.txtValue);
             this.Controls.Add(this.pnlClear);
             this.Name = "SingleValuedString";
