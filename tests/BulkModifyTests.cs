@@ -284,6 +284,7 @@ namespace Tests
                 b.F.chkEnableEnableStaticRoutes.Checked = true;
                 b.F.chkEnableStaticRoutes.Checked = true;
                 string notice = null;
+                object listed = null;
                 OnNextWindow("frmStaticRoutes", routes =>
                 {
                     var r = (frmStaticRoutes)routes;
@@ -300,10 +301,12 @@ namespace Tests
                         a.bttnOK.PerformClick();
                     });
                     r.bttnAddRoute.PerformClick();
+                    listed = r.gvStaticRoutes.Rows.Count == 1 ? r.gvStaticRoutes.Rows[0].Cells["colDestination"].Value : null;
                     r.bttnOK.PerformClick();
                 });
                 b.F.bttnStaticRoutes.PerformClick();
                 Assert.Equal("Validation Error", notice);
+                Assert.Equal("10.1.0.0", listed);                          // the grid shows the route
                 var list = b.OK();
                 Expect(list, "msRADIUSFramedRoute", BulkModifyTemplate.ModifyModes.Replace, "10.1.0.0/16 0.0.0.0 2");
                 Expect(list, "msRADIUSFramedIPAddress", BulkModifyTemplate.ModifyModes.Replace, 167772165);

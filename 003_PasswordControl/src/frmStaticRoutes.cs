@@ -90,6 +90,9 @@ namespace PasswordControl
 			//
 			//gvStaticRoutes
 			//
+			// Routes come only from Add Route; without the empty new-row line Mono's grid also shows
+			// rows added to the bound table while it was empty.
+			this._gvStaticRoutes.AllowUserToAddRows = false;
 			this._gvStaticRoutes.BackgroundColor = Color.White;
 			this._gvStaticRoutes.CellBorderStyle = DataGridViewCellBorderStyle.None;
 			DataGridViewCellStyle _DataGridViewCellStyle1 = new DataGridViewCellStyle();
