@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Diagnostics;
+using System.DirectoryServices;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using PasswordControl;
 using Xunit;
 
@@ -472,6 +476,32 @@ namespace Tests
                 mv.bttnAdd.PerformClick();
                 var list = b.OK();
                 Expect(list, "secretary", BulkModifyTemplate.ModifyModes.Append, "CN=Jane Doe,OU=Sales," + Staff);
+            }
+        }
+
+        // LDAPFilters.xml beside the exe: each entry, as the query window turns it into a search
+        // (date tags filled in, ANDed with the user filter), runs against the directory.
+        [Fact]
+        public void LDAPFilters_RunAsTheQueryWindowBuildsThem()
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LDAPFilters.xml"));
+            NameValueCollection filters = Common.XMLToNameValueCollection(ref doc);
+            var expected = new Dictionary<string, string>
+            {
+                { "Disabled accounts", "ddisabled" }, { "Enabled accounts", "jsmith" }, { "Password never expires", "nnever" },
+                { "Must change password at next logon", "mmust" }, { "No e-mail address", "jdoe" },
+            };
+            Assert.True(filters.Count >= expected.Count);
+            foreach (string name in filters)
+            {
+                var query = new frmFromQuery("example.local", "DC=example,DC=local", SearchScope.Subtree, filters[name]);
+                Assert.DoesNotContain("##", query.RunnableLDAPFilter);
+                var search = new DirectorySearcher(new DirectoryEntry("LDAP://example.local"), query.RunnableLDAPFilter);
+                search.PropertiesToLoad.Add("sAMAccountName");
+                var found = search.FindAll().Cast<SearchResult>().Select(r => r.Properties["sAMAccountName"][0].ToString()).ToList();
+                if (expected.ContainsKey(name)) Assert.Contains(expected[name], found);
+                query.Dispose();
             }
         }
     }
