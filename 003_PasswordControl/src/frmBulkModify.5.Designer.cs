@@ -16,7 +16,17 @@ namespace PasswordControl
             BulkModifyTemplates.Clear();
             validationErrors = 0;
 
-            addOther();
+            // A value on the Other tab that cannot be read (octet text that is not in the chosen
+            // format) is reported like the other validation errors, and the form stays open.
+            try
+            {
+                addOther();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("The value on the Other tab could not be read:\r\n" + ex.Message, "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
 
             //Text based Attributes on the Account Tab
             List<BulkModifyTemplate> templateQuery = BulkModifyTemplates;
@@ -407,7 +417,7 @@ namespace PasswordControl
 
                 if (chkTSLocalPath.Checked)
                 {
-                    templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDirectory", txtTSHomeFolder.Text, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Replace, true));
+                    templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDirectory", txtTSLocalPath.Text, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Replace, true));
                     templateQuery.Add(new BulkModifyTemplate("TerminalServicesHomeDrive", null, BulkModifyTemplate.FrameworkTypes.String, BulkModifyTemplate.ModifyModes.Clear, true)); //When using a local path you need to clear the Drive instead of wsetting it
                 }
 
