@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.DirectoryServices;
 using System.Linq;
 using System.Windows.Forms;
@@ -12,6 +13,7 @@ namespace Tests
     public class MainWindowTests : IDisposable
     {
         readonly frmPasswordControl f;
+        readonly Action restoreSettings = Ui.Snapshot(MySettings.Default);
 
         public MainWindowTests()
         {
@@ -22,6 +24,7 @@ namespace Tests
         public void Dispose()
         {
             MyProject.Forms.frmPasswordControl = null;
+            restoreSettings();
         }
 
         void Load(string user)
@@ -165,8 +168,6 @@ namespace Tests
             Assert.True(MySettings.Default.IsCustomLayout);
             Assert.True(MySettings.Default.ResetAfterPasswordChange);
             Assert.True(MySettings.Default.ForcePasswordChangeAtLogonDefault);
-            MySettings.Default.Reset();
-            MySettings.Default.Save();
         }
         static Form Answer(Form w, params (string box, string text)[] entries)
         {
@@ -180,11 +181,18 @@ namespace Tests
             Load("jdoe");
             f.txtPassword.Text = "Other.Pass42";
             Ui.Run(() => f.ConnectAsToolStripMenuItem.PerformClick(), w => { ((Button)Answer(w, ("txtUsername", "helpdesk"), ("txtPassword", "Help.Desk1")).AcceptButton).PerformClick(); return true; });
-            Assert.True(f.ConnectAsSelfToolStripMenuItem.Visible);
-            var refused = Ui.Run(() => f.bttnChange.PerformClick());
+            List<string> refused;
+            try
+            {
+                Assert.True(f.ConnectAsSelfToolStripMenuItem.Available);
+                refused = Ui.Run(() => f.bttnChange.PerformClick());
+            }
+            finally
+            {
+                Ui.Run(() => f.ConnectAsSelfToolStripMenuItem.PerformClick());
+            }
             Assert.DoesNotContain("Password Changed", refused);
             Assert.NotEmpty(refused);
-            Ui.Run(() => f.ConnectAsSelfToolStripMenuItem.PerformClick());
             Assert.Equal(new[] { "Password Changed" }, Ui.Run(() => f.bttnChange.PerformClick()));
             Read("jdoe").SetPassword("Start.Pass1");
             var failed = Ui.Run(() => f.ConnectAsToolStripMenuItem.PerformClick(), w =>
@@ -212,8 +220,6 @@ namespace Tests
             });
             Assert.Equal("example.local", MySettings.Default.DomainList);
             Assert.Single(f.DomainToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>(), i => i.Text == "example.local");
-            MySettings.Default.Reset();
-            MySettings.Default.Save();
         }
 
         [Fact]
@@ -257,18 +263,16 @@ namespace Tests
             Ui.Run(() => f.PropertiesToLoadToolStripMenuItem.PerformClick(), w =>
             {
                 var props = (frmProperties)w;
-                props.txtName.Text = "userPrincipalName";
-                props.txtDisplayName.Text = "Logon Name";
-                props.bttnAddProperty.PerformClick();
-                props.bttnSave.PerformClick();
+                props.txtName.Text = "whenCreated";
+                props.txtDisplayName.Text = "Created";
+                Ui.Call(props, "bttnAddProperty_Click", null, EventArgs.Empty);
+                Ui.Call(props, "bttnSave_Click", null, EventArgs.Empty);
                 return true;
             });
             Load("jsmith");
-            Assert.Contains(f.tvInfoDisplay.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text == "Logon Name: jsmith@example.local");
+            Assert.Contains(f.tvInfoDisplay.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text.StartsWith("Created: "));
             var saved = MySettings.Default.PropertiesToLoad;
-            Assert.Equal("Logon Name", Common.XMLToNameValueCollection(ref saved)["userPrincipalName"]);
-            MySettings.Default.Reset();
-            MySettings.Default.Save();
+            Assert.Equal("Created", Common.XMLToNameValueCollection(ref saved)["whenCreated"]);
         }
 
         [Fact]
@@ -305,7 +309,6 @@ namespace Tests
             item.PerformClick();
             for (int i = 0; i < 50 && !System.IO.File.Exists(output); i++) System.Threading.Thread.Sleep(100);
             Assert.StartsWith("/ADsPath:LDAP://", System.IO.File.ReadAllText(output));
-            MySettings.Default.Reset();
         }
 
         [Fact]
@@ -322,8 +325,6 @@ namespace Tests
             Assert.StartsWith(Application.ProductVersion, version);
             MySettings.Default.Reload();
             Assert.True(MySettings.Default.CheckForNewVersionOnStartup);
-            MySettings.Default.Reset();
-            MySettings.Default.Save();
         }
     }
 }

@@ -16,6 +16,7 @@ namespace Tests
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>();
+            Exception failure = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -25,11 +26,20 @@ namespace Tests
                     handled.Add(f);
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
                     if (text != null) seen.Add(text);
-                    if (answer == null || !answer(f)) f.Close();
+                    try
+                    {
+                        if (answer == null || !answer(f)) f.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        f.Close();
+                    }
                 }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            if (failure != null) throw new Exception("While answering a window: " + failure.Message, failure);
             return seen;
         }
 
@@ -42,6 +52,17 @@ namespace Tests
         public static T Get<T>(object target, string field)
         {
             return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+
+        // Keeps the current settings; the returned action puts them back and saves them.
+        public static Action Snapshot(System.Configuration.ApplicationSettingsBase settings)
+        {
+            var values = settings.Properties.Cast<System.Configuration.SettingsProperty>().ToDictionary(p => p.Name, p => settings[p.Name]);
+            return () =>
+            {
+                foreach (var v in values) settings[v.Key] = v.Value;
+                settings.Save();
+            };
         }
 
         public static void Pump()

@@ -59,10 +59,11 @@ namespace System.DirectoryServices
 			string filter = string.IsNullOrEmpty(Filter) ? "(objectClass=*)" : Filter.StartsWith("(") ? Filter : "(" + Filter + ")";
 			var attrs = new List<string>();
 			foreach (string p in PropertiesToLoad) if (!p.Equals("ADsPath", StringComparison.OrdinalIgnoreCase)) attrs.Add(p);
-			if (attrs.Count == 0) attrs.Add(PropertiesToLoad.Count == 0 ? "*" : "1.1");
+			// No list asks for every attribute (Samba leaves the sort key out of an explicit "*" when sorting).
+			if (attrs.Count == 0 && PropertiesToLoad.Count > 0) attrs.Add("1.1");
 			string sort = string.IsNullOrEmpty(Sort.PropertyName) ? null : (Sort.Direction == SortDirection.Descending ? "-" : "") + Sort.PropertyName;
 			string baseDn = root.DN;
-			var entries = root.Run(c => Ldap.Search(c, baseDn, (int)SearchScope, filter, attrs.ToArray(), sizeLimit, PageSize, sort, null));
+			var entries = root.Run(c => Ldap.Search(c, baseDn, (int)SearchScope, filter, attrs.Count == 0 ? null : attrs.ToArray(), sizeLimit, PageSize, sort, null));
 			var schema = root.Schema;
 			var results = new SearchResultCollection();
 			foreach (LdapEntry e in entries) results.Add(new SearchResult(root, e, schema));
