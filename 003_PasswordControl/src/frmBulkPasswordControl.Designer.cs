@@ -153,7 +153,6 @@ namespace PasswordControl
 			//RemoveToolStripMenuItem
 			//
 			this.RemoveToolStripMenuItem.Name = "RemoveToolStripMenuItem";
-			this.RemoveToolStripMenuItem.ShortcutKeys = System.Windows.Forms.Keys.Delete;
 			this.RemoveToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
 			this.RemoveToolStripMenuItem.Text = "Remove Selected";
 			//
