@@ -74,7 +74,7 @@ namespace Tests
 
         static bool Binds(string name, string password)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("ldapwhoami", "-x -H ldap://127.0.0.1 -D " + name + "@example.local -w " + password);
+            ProcessStartInfo psi = new ProcessStartInfo("ldapsearch", "-x -H ldap://127.0.0.1 -s base -b \"\" -D " + name + "@example.local -w " + password);
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
             psi.RedirectStandardError = true;
