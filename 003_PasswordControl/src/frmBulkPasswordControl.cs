@@ -35,7 +35,8 @@ namespace PasswordControl
 			//This call is required by the Windows Form Designer.
 			InitializeComponent();
 
-			dtUsers.Columns.Add("Img", typeof(Image), "");
+			// Bitmap rather than Image, so Mono's grid also makes the state column an image column.
+			dtUsers.Columns.Add("Img", typeof(Bitmap), "");
 			dtUsers.Columns.Add("UserName");
 			dtUsers.Columns.Add("Path");
 			dtUsers.Columns.Add("_ADsPath");
@@ -121,6 +122,7 @@ namespace PasswordControl
 			}
 			this.Cursor = Cursors.Default;
 			frm.Dispose();
+			dgvUsers.AutoResizeColumns();
 			SetStatus();
 		}
 
@@ -139,6 +141,7 @@ namespace PasswordControl
 				MessageBox.Show("Error adding user accounts:\r\n" + ex.Message, "Add Users Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			this.Cursor = Cursors.Default;
+			dgvUsers.AutoResizeColumns();
 			SetStatus();
 		}
 
@@ -214,6 +217,7 @@ namespace PasswordControl
 				}
 			}
 			this.Cursor = Cursors.Default;
+			dgvUsers.AutoResizeColumns();
 			SetStatus();
 		}
 		#endregion
@@ -356,6 +360,7 @@ namespace PasswordControl
 			string logFile = log.LogFilePath;
 			log.Close();
 			this.Cursor = Cursors.Default;
+			dgvUsers.AutoResizeColumns();
 			SetStatus();
 			sb1.Text = action + ": " + succeeded.ToString() + " succeeded, " + failed.ToString() + " failed, " + unchanged.ToString() + " unchanged.  Log: " + logFile;
 			if (My.MySettings.Default.DisplayResultsAfterAccountControl) {
@@ -404,6 +409,7 @@ namespace PasswordControl
 			string logFile = log.LogFilePath;
 			log.Close();
 			this.Cursor = Cursors.Default;
+			dgvUsers.AutoResizeColumns();
 			SetStatus();
 			sb1.Text = "Bulk Modify completed.  Log: " + logFile;
 			if (My.MySettings.Default.DisplayResultsAfterBulkModify) {
