@@ -201,13 +201,20 @@ namespace Tests
             // Three failed binds reach the domain's lockout threshold.
             for (int i = 0; i < 3; i++) Binds("jbrown", "Wrong.Pass0");
             Assert.True(User("jbrown").IsAccountLocked);
-            using (frmBulkPasswordControl frm = Open())
+            try
             {
-                ListByQuery(frm, "jbrown");
-                Press(frm.bttnUnlock);
-                CloseResults();
+                using (frmBulkPasswordControl frm = Open())
+                {
+                    ListByQuery(frm, "jbrown");
+                    Press(frm.bttnUnlock);
+                    CloseResults();
+                }
+                Assert.False(User("jbrown").IsAccountLocked);
             }
-            Assert.False(User("jbrown").IsAccountLocked);
+            finally
+            {
+                User("jbrown").UnlockAccount();
+            }
         }
 
         [Fact]
