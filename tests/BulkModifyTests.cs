@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Specialized;
 using System.Diagnostics;
+using System.DirectoryServices;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using PasswordControl;
 using Xunit;
 
@@ -27,7 +31,7 @@ namespace Tests
                 F = new frmBulkModify();
                 F.DNSDomainName = Environment.GetEnvironmentVariable("LOGON_DOMAIN") ?? "example.local";
                 F.Show();
-                Pump(() => !F.LoadAttributeWait1.Visible);   // attribute list read from the schema
+                Pump(() => F.cboADProperties.Items.Count > 0);   // the attribute list, read from the schema
             }
 
             public void Tab(TabPage page) { F.TabC.SelectedTab = page; Application.DoEvents(); }
@@ -39,7 +43,14 @@ namespace Tests
                 return F.BulkModifyTemplates;
             }
 
-            public void Dispose() { if (!F.IsDisposed) F.Close(); }
+            // The program leaves its closed dialogs undisposed; disposing them here keeps Mono's
+            // finalizer from tearing them down after their owner is gone.
+            public void Dispose()
+            {
+                if (!F.IsDisposed) F.Close();
+                foreach (Form f in Dialogs) f.Dispose();
+                Dialogs.Clear();
+            }
         }
 
         static void Pump(Func<bool> until, int ms = 30000)
@@ -48,6 +59,8 @@ namespace Tests
             while (!until() && sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
             Assert.True(until(), "timed out");
         }
+
+        static readonly List<Form> Dialogs = new List<Form>();
 
         // Answers the next window of the named type once it is shown (modal dialogs, message boxes).
         static void OnNextWindow(string typeName, Action<Form> answer)
@@ -58,6 +71,7 @@ namespace Tests
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible);
                 if (f == null) return;
                 t.Stop(); t.Dispose();
+                Dialogs.Add(f);
                 answer(f);
             };
             t.Start();
@@ -274,6 +288,7 @@ namespace Tests
                 b.F.chkEnableEnableStaticRoutes.Checked = true;
                 b.F.chkEnableStaticRoutes.Checked = true;
                 string notice = null;
+                object listed = null;
                 OnNextWindow("frmStaticRoutes", routes =>
                 {
                     var r = (frmStaticRoutes)routes;
@@ -290,10 +305,12 @@ namespace Tests
                         a.bttnOK.PerformClick();
                     });
                     r.bttnAddRoute.PerformClick();
+                    listed = r.gvStaticRoutes.Rows.Count == 1 ? r.gvStaticRoutes.Rows[0].Cells["colDestination"].Value : null;
                     r.bttnOK.PerformClick();
                 });
                 b.F.bttnStaticRoutes.PerformClick();
                 Assert.Equal("Validation Error", notice);
+                Assert.Equal("10.1.0.0", listed);                          // the grid shows the route
                 var list = b.OK();
                 Expect(list, "msRADIUSFramedRoute", BulkModifyTemplate.ModifyModes.Replace, "10.1.0.0/16 0.0.0.0 2");
                 Expect(list, "msRADIUSFramedIPAddress", BulkModifyTemplate.ModifyModes.Replace, 167772165);
@@ -373,11 +390,13 @@ namespace Tests
             using (var b = new Bulk())
             {
                 b.Tab(b.F.tabOther);
+                Assert.Subset(new HashSet<object>(b.F.cboADProperties.Items.Cast<object>()),   // from user and its superclasses
+                    new HashSet<object> { "sAMAccountName", "department", "sn", "seeAlso", "description" });
                 var editors = new Dictionary<string, GroupBox>
                 {
                     { "employeeNumber", b.F.grpSingleValuedString }, { "logonCount", b.F.grpSingleValuedString },
-                    { "otherTelephone", b.F.grpMultivaluedEditor }, { "manager", b.F.grpDNEditor }, { "seeAlso", b.F.grpMVDN },
-                    { "thumbnailPhoto", b.F.grpOctetStringEditor }, { "msNPAllowDialIn", b.F.grpBlnEditor },
+                    { "otherTelephone", b.F.grpMultivaluedEditor }, { "manager", b.F.grpDNEditor }, { "secretary", b.F.grpMVDN },
+                    { "thumbnailPhoto", b.F.grpOctetStringEditor }, { "msNPAllowDialin", b.F.grpBlnEditor },
                 };
                 foreach (var e in editors)
                 {
@@ -389,7 +408,7 @@ namespace Tests
                 b.F.chkBlnEnable.Checked = true;
                 b.F.optBlnTrue.Checked = true;
                 var list = b.OK();
-                Expect(list, "msNPAllowDialIn", BulkModifyTemplate.ModifyModes.Replace, true);
+                Expect(list, "msNPAllowDialin", BulkModifyTemplate.ModifyModes.Replace, true);
             }
         }
 
@@ -447,7 +466,7 @@ namespace Tests
             using (var b = new Bulk())
             {
                 b.Tab(b.F.tabOther);
-                b.F.cboADProperties.SelectedItem = "seeAlso";
+                b.F.cboADProperties.SelectedItem = "secretary";
                 var mv = b.F.MultiValuedDN1;
                 mv.optAppend.Checked = true;
                 mv.txtDN.Text = "jdoe";
@@ -456,7 +475,33 @@ namespace Tests
                 Assert.True(mv.lblDNOK.Visible);
                 mv.bttnAdd.PerformClick();
                 var list = b.OK();
-                Expect(list, "seeAlso", BulkModifyTemplate.ModifyModes.Append, "CN=Jane Doe,OU=Sales," + Staff);
+                Expect(list, "secretary", BulkModifyTemplate.ModifyModes.Append, "CN=Jane Doe,OU=Sales," + Staff);
+            }
+        }
+
+        // LDAPFilters.xml beside the exe: each entry, as the query window turns it into a search
+        // (date tags filled in, ANDed with the user filter), runs against the directory.
+        [Fact]
+        public void LDAPFilters_RunAsTheQueryWindowBuildsThem()
+        {
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "LDAPFilters.xml"));
+            NameValueCollection filters = Common.XMLToNameValueCollection(ref doc);
+            var expected = new Dictionary<string, string>
+            {
+                { "Disabled accounts", "ddisabled" }, { "Enabled accounts", "jsmith" }, { "Password never expires", "nnever" },
+                { "Must change password at next logon", "mmust" }, { "No e-mail address", "jdoe" },
+            };
+            Assert.True(filters.Count >= expected.Count);
+            foreach (string name in filters)
+            {
+                var query = new frmFromQuery("example.local", "DC=example,DC=local", SearchScope.Subtree, filters[name]);
+                Assert.DoesNotContain("##", query.RunnableLDAPFilter);
+                var search = new DirectorySearcher(new DirectoryEntry("LDAP://example.local"), query.RunnableLDAPFilter);
+                search.PropertiesToLoad.Add("sAMAccountName");
+                var found = search.FindAll().Cast<SearchResult>().Select(r => r.Properties["sAMAccountName"][0].ToString()).ToList();
+                if (expected.ContainsKey(name)) Assert.Contains(expected[name], found);
+                query.Dispose();
             }
         }
     }
