@@ -162,6 +162,9 @@ namespace System.DirectoryServices.ActiveDirectory
 				if (c.Super != null) todo.Enqueue(c.Super);
 				foreach (string aux in c.Aux) todo.Enqueue(aux);
 			}
+			// An attribute a superclass makes mandatory is not also optional.
+			if (!mandatory)
+				foreach (ActiveDirectorySchemaProperty must in collect(true)) names.RemoveAll(n => n.Equals(must.Name, StringComparison.OrdinalIgnoreCase));
 			var props = new ArrayList();
 			foreach (string n in names)
 			{

@@ -303,7 +303,13 @@ namespace System.DirectoryServices
 			{
 				string attr;
 				object v = args.Length == 1 ? args[0] : args;
-				if (ts.TryGetValue(propertyName, out attr) && v != null)
+				// An empty string clears a Terminal Services value, as ADSI does.
+				if (ts.TryGetValue(propertyName, out attr) && "".Equals(v))
+				{
+					Properties[attr].Clear();
+					return;
+				}
+				if (attr != null && v != null)
 					v = Ldap.Decode(Schema, attr, Ldap.Encode(Schema, attr, v is bool ? (object)((bool)v ? 1 : 0) : v), false);
 				Properties[attr ?? propertyName].Value = v;
 			}
