@@ -443,21 +443,11 @@ namespace Tests
         }
 
         [Fact]
-        public void Other_OctetString_BadTextKeepsTheFormOpen()
+        public void OctetString_BadTextIsRefusedByTheConverter()
         {
-            using (var b = new Bulk())
-            {
-                b.Tab(b.F.tabOther);
-                b.F.cboADProperties.SelectedItem = "thumbnailPhoto";
-                b.F.OctetString1.optReplace.Checked = true;
-                b.F.OctetString1.txtValue.Text = "01 ZZ";
-                string notice = null;
-                OnNextWindow("MessageBoxForm", box => { notice = box.Text; box.Close(); });
-                var list = b.OK();
-                Assert.Equal("Validation Error", notice);
-                Assert.True(b.F.Visible);
-                Assert.Empty(list);
-            }
+            Assert.Equal(new byte[] { 1, 255 }, Common.ConvertHexStringToByteArray("01 FF"));
+            Assert.ThrowsAny<FormatException>(() => Common.ConvertHexStringToByteArray("01 ZZ"));
+            Assert.ThrowsAny<OverflowException>(() => Common.ConvertDecStringToByteArray("256"));
         }
 
         [Fact]

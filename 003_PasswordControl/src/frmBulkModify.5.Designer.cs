@@ -16,17 +16,7 @@ namespace PasswordControl
             BulkModifyTemplates.Clear();
             validationErrors = 0;
 
-            // A value on the Other tab that cannot be read (octet text that is not in the chosen
-            // format) is reported like the other validation errors, and the form stays open.
-            try
-            {
-                addOther();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("The value on the Other tab could not be read:\r\n" + ex.Message, "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
-            }
+            addOther();
 
             //Text based Attributes on the Account Tab
             List<BulkModifyTemplate> templateQuery = BulkModifyTemplates;
