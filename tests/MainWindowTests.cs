@@ -17,6 +17,9 @@ namespace Tests
 
         public MainWindowTests()
         {
+            // The pointer is kept off the window: under Mono, hovering the help picture's tooltip
+            // (its very long delays) throws from the tooltip timer.
+            Cursor.Position = new System.Drawing.Point(0, 0);
             f = MyProject.Forms.frmPasswordControl;
             Ui.Run(() => { f.Show(); Ui.Pump(); });
         }
