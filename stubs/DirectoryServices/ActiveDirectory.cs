@@ -150,6 +150,7 @@ namespace System.DirectoryServices.ActiveDirectory
 		ReadOnlyActiveDirectorySchemaPropertyCollection collect(bool mandatory)
 		{
 			var names = new List<string>();
+			var must = new List<string>();
 			var seen = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 			var todo = new Queue<string>();
 			todo.Enqueue(k.Name);
@@ -158,10 +159,14 @@ namespace System.DirectoryServices.ActiveDirectory
 				string name = todo.Dequeue();
 				ClassSchema c;
 				if (!seen.Add(name) || !s.Classes.TryGetValue(name, out c)) continue;
-				foreach (string n in mandatory ? c.Must : c.May) if (!names.Contains(n)) names.Add(n);
+				foreach (string n in c.Must) if (!must.Contains(n)) must.Add(n);
+				foreach (string n in c.May) if (!names.Contains(n)) names.Add(n);
 				if (c.Super != null) todo.Enqueue(c.Super);
 				foreach (string aux in c.Aux) todo.Enqueue(aux);
 			}
+			// Optional leaves out what is mandatory anywhere in the hierarchy.
+			if (mandatory) names = must;
+			else names.RemoveAll(n => must.Contains(n));
 			var props = new ArrayList();
 			foreach (string n in names)
 			{
