@@ -63,19 +63,8 @@ namespace Tests
         static readonly List<Form> Dialogs = new List<Form>();
 
         // Answers the next window of the named type once it is shown (modal dialogs, message boxes).
-        static void OnNextWindow(string typeName, Action<Form> answer)
-        {
-            var t = new System.Windows.Forms.Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible);
-                if (f == null) return;
-                t.Stop(); t.Dispose();
-                Dialogs.Add(f);
-                answer(f);
-            };
-            t.Start();
-        }
+        static void OnNextWindow(string typeName, Action<Form> answer) =>
+            Ui.OnNextWindow(f => f.GetType().Name == typeName, f => { Dialogs.Add(f); answer(f); });
 
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 

@@ -28,19 +28,7 @@ namespace Tests
         }
 
         // Answers the first visible T once the program has shown it.
-        static void WhenShown<T>(Action<T> answer) where T : Form
-        {
-            Timer timer = new Timer();
-            timer.Interval = 200;
-            timer.Tick += (s, e) =>
-            {
-                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dlg == null) return;
-                timer.Stop();
-                answer(dlg);
-            };
-            timer.Start();
-        }
+        static void WhenShown<T>(Action<T> answer) where T : Form => Ui.OnNextWindow(f => f is T, f => answer((T)f));
 
         static string[] Listed(frmBulkPasswordControl frm) =>
             frm.dtUsers.Rows.Cast<DataRow>().Select(r => (string)r["UserName"]).OrderBy(n => n).ToArray();
@@ -199,7 +187,7 @@ namespace Tests
         public void Unlock_UnlocksALockedOutUser()
         {
             // Three failed binds reach the domain's lockout threshold.
-            for (int i = 0; i < 3; i++) Binds("jbrown", "Wrong.Pass0");
+            Seed.LockOut("jbrown");
             Assert.True(User("jbrown").IsAccountLocked);
             try
             {

@@ -43,6 +43,22 @@ namespace Tests
             return seen;
         }
 
+        // Answers the first visible window that matches once the program has shown it (a modal
+        // dialog or message box), without waiting for it here.
+        public static void OnNextWindow(Func<Form, bool> match, Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && match(x));
+                if (f == null) return;
+                timer.Stop();
+                timer.Dispose();
+                answer(f);
+            };
+            timer.Start();
+        }
+
         // Calls a private member of a form, as its own event handlers do.
         public static object Call(object target, string method, params object[] args)
         {
