@@ -514,34 +514,9 @@ namespace PasswordControl
 
       private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
       {
-         // this background task does a name check on the distinguished name
-         System.DirectoryServices.DirectoryEntry user = default;
-         // An empty _dn at the end means the check failed.
-         this._dn = "";
-         try
-         {
-            try
-            {
-               user = new System.DirectoryServices.DirectoryEntry("LDAP://" + this.txtDN.Text);
-               this._dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
-            }
-            catch (Exception ex)
-            {
-               this._dn = "";
-            }
-
-            if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this._dn, "", false) == 0)
-            {
-               // dn lookup fails, attempt a samaccount lookup
-               user = Common.FindUser(this.txtDN.Text, this._dnsDomainName, true);
-               if (user != null)
-                  this._dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
-            }
-         }
-         catch (Exception ex)
-         {
-            this._dn = "";
-         }
+         // this background task does a name check on the distinguished name; an empty _dn at the
+         // end means the check failed.
+         this._dn = MultiValuedDN.LookupDN(this.txtDN.Text, this._dnsDomainName);
       }
 
       private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -864,10 +864,20 @@ namespace PasswordControl
       private void BackgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
       {
          // this background task does a name check on the distinguished name
+         this._dn = LookupDN(this.txtDN.Text, this._dnsDomainName);
+      }
+
+      /// <summary>
+      /// The name check of the Check Name workers here and in DistinguishedName: the distinguished
+      /// name the typed text stands for, as a path or else as an account name, or "" when neither
+      /// is found.
+      /// </summary>
+      internal static string LookupDN(string text, string dnsDomainName)
+      {
          System.DirectoryServices.DirectoryEntry user = default;
-         // Reset before the lookup so that any failure path ends with an empty _dn.
+         // Empty before the lookup so that any failure path ends with an empty dn.
          // RunWorkerCompleted treats an empty _dn as a failed check.
-         this._dn = "";
+         string dn = "";
          try
          {
             try
@@ -875,25 +885,26 @@ namespace PasswordControl
                // The path is built straight from the typed text. Reading distinguishedName forces
                // the bind, so an unknown or malformed name throws here and falls into the account
                // lookup below.
-               user = new System.DirectoryServices.DirectoryEntry("LDAP://" + this.txtDN.Text);
-               this._dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
+               user = new System.DirectoryServices.DirectoryEntry("LDAP://" + text);
+               dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
             }
             catch (Exception ex)
             {
                                 // dn lookup fails, attempt a samaccount lookup
-               user = Common.FindUser(this.txtDN.Text, this._dnsDomainName, true);
-               // The account lookup may return null. In that case _dn stays empty and the check is
+               user = Common.FindUser(text, dnsDomainName, true);
+               // The account lookup may return null. In that case dn stays empty and the check is
                // reported as failed.
                if (user != null)
-                  this._dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
+                  dn = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(user.Properties["distinguishedName"].Value);
             }
          }
          catch (Exception ex)
          {
             // Catches failures of the fallback lookup as well, so any exception ends as
             // "verification failed" rather than an unhandled worker error.
-            this._dn = "";
+            dn = "";
          }
+         return dn;
       }
 
       private void BackgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
