@@ -17,9 +17,6 @@ namespace Tests
 
         public MainWindowTests()
         {
-            // The pointer is kept off the window: under Mono, hovering the help picture's tooltip
-            // (its very long delays) throws from the tooltip timer.
-            Cursor.Position = new System.Drawing.Point(0, 0);
             f = MyProject.Forms.frmPasswordControl;
             Ui.Run(() => { f.Show(); Ui.Pump(); });
         }
@@ -240,6 +237,22 @@ namespace Tests
             Assert.Equal("7 characters", length);
             Assert.Equal("3 invalid logon attempts", threshold);
             Assert.Equal("30 minutes", duration);
+        }
+
+        [Fact]
+        public void RestingOnAPolicyNameKeepsDomainPolicyOpen()
+        {
+            bool open = false;
+            Ui.Run(() => f.DomainPolicyToolStripMenuItem.PerformClick(), w =>
+            {
+                var policy = (frmDomainPolicy)w;
+                Cursor.Position = policy.Label4.PointToScreen(new System.Drawing.Point(5, 5));
+                var rest = System.Diagnostics.Stopwatch.StartNew();
+                while (rest.ElapsedMilliseconds < 1500) Application.DoEvents();
+                open = policy.Visible;
+                return false;
+            });
+            Assert.True(open);
         }
 
         [Fact]

@@ -667,7 +667,7 @@ namespace PasswordControl
             this.PictureBox1.Size = new System.Drawing.Size(16, 16);
             this.PictureBox1.TabIndex = 0;
             this.PictureBox1.TabStop = false;
-            this.ToolTip1.AutoPopDelay = 0;
+            this.ToolTip1.AutoPopDelay = 5000;
             this.ToolTip1.InitialDelay = 500;
             this.ToolTip1.ReshowDelay = 0;
             this.ToolTip1.ShowAlways = true;

@@ -251,7 +251,7 @@ namespace PasswordControl
 			//ToolTip1
 			//
             this.ToolTip1.AutomaticDelay = 0;
-			this.ToolTip1.AutoPopDelay = 0;
+			this.ToolTip1.AutoPopDelay = 5000;
 			this.ToolTip1.InitialDelay = 0;
 			this.ToolTip1.ReshowDelay = 0;
 			this.ToolTip1.ShowAlways = true;
@@ -1765,9 +1765,9 @@ namespace PasswordControl
 			tt.ToolTipIcon = ToolTipIcon.Info;
 			tt.ReshowDelay = 0;
 			tt.ShowAlways = true;
-			// These very long delays keep the instructions balloon from closing by itself.
+			// The very long AutoPopDelay keeps the instructions balloon from closing by itself.
 			tt.AutoPopDelay = 30000000;
-			tt.AutomaticDelay = 30000000;
+			tt.InitialDelay = 500;
 			tt.SetToolTip(this.picHelpUserName, My.MySettings.Default.UserNameToolTipText);
 
 			//Setup Tools Menu and Load Scripts
