@@ -262,6 +262,7 @@ namespace Tests
         {
             string folder = Path.Combine(Logs, "config");
             Directory.CreateDirectory(folder);
+            Ui.FreshSettings(MySettings.Default);
             var f = new frmBulkConfig();
             f.Show();
             try
@@ -282,8 +283,7 @@ namespace Tests
             finally
             {
                 f.Dispose();
-                MySettings.Default.Reset();
-                MySettings.Default.Save();
+                Ui.FreshSettings(MySettings.Default);
             }
         }
     }

@@ -13,10 +13,10 @@ namespace Tests
     public class MainWindowTests : IDisposable
     {
         readonly frmPasswordControl f;
-        readonly Action restoreSettings = Ui.Snapshot(MySettings.Default);
 
         public MainWindowTests()
         {
+            Ui.FreshSettings(MySettings.Default);
             f = MyProject.Forms.frmPasswordControl;
             Ui.Run(() => { f.Show(); Ui.Pump(); });
         }
@@ -24,7 +24,7 @@ namespace Tests
         public void Dispose()
         {
             MyProject.Forms.frmPasswordControl = null;
-            restoreSettings();
+            Ui.FreshSettings(MySettings.Default);
         }
 
         void Load(string user)
@@ -168,6 +168,7 @@ namespace Tests
             Assert.True(MySettings.Default.IsCustomLayout);
             Assert.True(MySettings.Default.ResetAfterPasswordChange);
             Assert.True(MySettings.Default.ForcePasswordChangeAtLogonDefault);
+            Assert.Equal(MySettings.Default.Properties["FindLDAPFilter"].DefaultValue, MySettings.Default.FindLDAPFilter);
         }
         static Form Answer(Form w, params (string box, string text)[] entries)
         {
@@ -218,6 +219,7 @@ namespace Tests
                 list.bttnSave.PerformClick();
                 return true;
             });
+            MySettings.Default.Reload();
             Assert.Equal("example.local", MySettings.Default.DomainList);
             Assert.Single(f.DomainToolStripMenuItem.DropDownItems.OfType<ToolStripMenuItem>(), i => i.Text == "example.local");
         }
@@ -287,6 +289,7 @@ namespace Tests
             });
             Load("jsmith");
             Assert.Contains(f.tvInfoDisplay.Nodes[0].Nodes.Cast<TreeNode>(), n => n.Text.StartsWith("Created: "));
+            MySettings.Default.Reload();
             var saved = MySettings.Default.PropertiesToLoad;
             Assert.Equal("Created", Common.XMLToNameValueCollection(ref saved)["whenCreated"]);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -70,15 +71,19 @@ namespace Tests
             return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
         }
 
-        // Keeps the current settings; the returned action puts them back and saves them.
-        public static Action Snapshot(System.Configuration.ApplicationSettingsBase settings)
+        // Starts the settings afresh, as for a user who never saved any: the saved user settings
+        // files are removed and the settings read again. Mono's settings provider reads the entry
+        // assembly's configuration, which the test runner's domain lacks; it is pointed at the
+        // program's own (PasswordControl.exe.config), as when the program runs.
+        public static void FreshSettings(System.Configuration.ApplicationSettingsBase settings)
         {
-            var values = settings.Properties.Cast<System.Configuration.SettingsProperty>().ToDictionary(p => p.Name, p => settings[p.Name]);
-            return () =>
-            {
-                foreach (var v in values) settings[v.Key] = v.Value;
-                settings.Save();
-            };
+            settings.Reload();
+            _ = settings.PropertyValues.Count; // the provider builds its file map on the first read
+            object provider = Get<object>(settings.Providers["LocalFileSettingsProvider"], "impl");
+            Get<System.Configuration.ExeConfigurationFileMap>(provider, "exeMapCurrent").ExeConfigFilename = settings.GetType().Assembly.Location + ".config";
+            string saved = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
+            foreach (string file in Directory.GetFiles(saved, "user.config", SearchOption.AllDirectories)) File.Delete(file);
+            settings.Reload();
         }
 
         public static void Pump()

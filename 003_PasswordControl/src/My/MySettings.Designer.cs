@@ -21,6 +21,21 @@ namespace PasswordControl.My
 			}
 		}
 
+		[DebuggerNonUserCode()]
+		public MySettings()
+		{
+			SettingsSaving += MySettings_SettingsSaving;
+		}
+
+		// Mono's settings provider writes a setting that still holds its default as an empty value,
+		// so each setting is assigned its value before a save.
+		private void MySettings_SettingsSaving(object sender, CancelEventArgs e)
+		{
+			foreach (SettingsProperty setting in Properties) {
+				this[setting.Name] = this[setting.Name];
+			}
+		}
+
 		[UserScopedSetting()]
 		[DebuggerNonUserCode()]
 		[DefaultSettingValue("True")]
