@@ -77,10 +77,9 @@ namespace Tests
         // program's own (PasswordControl.exe.config), as when the program runs.
         public static void FreshSettings(System.Configuration.ApplicationSettingsBase settings)
         {
-            settings.Reload();
-            _ = settings.PropertyValues.Count; // the provider builds its file map on the first read
-            object provider = Get<object>(settings.Providers["LocalFileSettingsProvider"], "impl");
-            Get<System.Configuration.ExeConfigurationFileMap>(provider, "exeMapCurrent").ExeConfigFilename = settings.GetType().Assembly.Location + ".config";
+            var provider = settings.Providers["LocalFileSettingsProvider"];
+            provider.GetPropertyValues(settings.Context, settings.Properties); // builds its file map
+            Get<System.Configuration.ExeConfigurationFileMap>(Get<object>(provider, "impl"), "exeMapCurrent").ExeConfigFilename = settings.GetType().Assembly.Location + ".config";
             string saved = Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData)).FullName;
             foreach (string file in Directory.GetFiles(saved, "user.config", SearchOption.AllDirectories)) File.Delete(file);
             settings.Reload();
