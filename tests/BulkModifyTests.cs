@@ -426,6 +426,7 @@ namespace Tests
                 b.F.cboADProperties.SelectedItem = "thumbnailPhoto";
                 b.F.OctetString1.optReplace.Checked = true;
                 b.F.OctetString1.txtValue.Text = "01 02 FF";
+                Assert.Single(b.F.OctetString1.Values);   // reading the value does not add to it
                 var list = b.OK();
                 Expect(list, "thumbnailPhoto", BulkModifyTemplate.ModifyModes.Replace, new object[] { new byte[] { 1, 2, 255 } });
             }
@@ -475,6 +476,8 @@ namespace Tests
             foreach (string name in filters)
             {
                 var query = new frmFromQuery("example.local", "DC=example,DC=local", SearchScope.Subtree, filters[name]);
+                query.Show();   // its Load keeps the query built from the given filter
+                Assert.NotEqual(Common.PasswordControlUserFilter, query.RunnableLDAPFilter);
                 Assert.DoesNotContain("##", query.RunnableLDAPFilter);
                 var search = new DirectorySearcher(new DirectoryEntry("LDAP://example.local"), query.RunnableLDAPFilter);
                 search.PropertiesToLoad.Add("sAMAccountName");

@@ -189,11 +189,21 @@ namespace Tests
             {
                 Run(new List<T> { photo }, Brown);
                 photo.Instructions = "PATH:" + Path.Combine(Logs, "missing.jpg");
-                var missing = new List<T> { photo };
+                // A template made with no value (null) keeps it when its file is missing.
+                var noValue = new T("jpegPhoto", null, T.FrameworkTypes.ByteArray, T.ModifyModes.Replace, false) { Instructions = photo.Instructions };
+                var missing = new List<T> { photo, noValue };
                 var user = new LorsaRixADUser("LDAP://" + Brown);
                 var bmu = new BulkModifyUser(ref user, ref missing);
                 bmu.ApplyModifications();
                 Assert.Equal(R.ValidationError, bmu.BulkModifyResults[0].Result);
+                var missingLog = new BulkModifyLog();
+                missingLog.CreateNew(Logs, false);
+                missingLog.AddUser(ref bmu);
+                string missingPath = missingLog.LogFilePath;
+                missingLog.Close();
+                var doc = new XmlDocument();
+                doc.Load(missingPath);
+                Assert.Equal(2, doc.SelectNodes("//Attribute[@Result='ValidationError']").Count);
 
                 photo.Instructions = "PATH:" + second;
                 string log = Run(new List<T> { photo }, Brown);
@@ -274,6 +284,8 @@ namespace Tests
                 f.txtPath.Text = folder;
                 f.chkAutoShowBulkModify.Checked = show;
                 f.txtMVSep.Text = "|";
+                Ui.Run(() => f.bttnOpen.PerformClick());   // the folder browser, cancelled
+                Assert.Equal(folder, f.txtPath.Text);
                 Assert.Empty(Ui.Run(() => f.bttnOK.PerformClick()));
                 MySettings.Default.Reload();
                 Assert.Equal(folder, MySettings.Default.BulkModifyLogsPath);

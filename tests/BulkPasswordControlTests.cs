@@ -128,6 +128,33 @@ namespace Tests
                     // UG_All holds jbrown and GG_Staff (jsmith, jdoe).
                     Assert.Equal(nested ? new[] { "jbrown", "jdoe", "jsmith" } : new[] { "jbrown" }, Listed(frm));
                 }
+                // A name with a quote is looked up as it is.
+                WhenShown<PriteTec.frmGroupPicker>(d =>
+                {
+                    ((ListBox)d.Controls.Find("lbGroups", true)[0]).SelectedItem = "GG_O'Brien";
+                    ((Button)d.Controls.Find("bttnOK", true)[0]).PerformClick();
+                });
+                frm.RemoveAllToolStripMenuItem.PerformClick();
+                frm.FromGroupToolStripMenuItem.PerformClick();
+                Assert.Equal(new[] { "jbrown" }, Listed(frm));
+            }
+        }
+
+        // The member cache keeps each domain apart: the same group and members read for two
+        // domains (here two names of the one domain) are stored, and listed once, for each.
+        [Fact]
+        public void GroupMembers_AreCachedPerDomain()
+        {
+            GroupMembership cache = GroupMembership.Instance;
+            cache.InvalidateGroups();
+            try
+            {
+                foreach (string domain in new[] { "example.local", "DC=example,DC=local" })
+                    Assert.Equal(new[] { "jdoe", "jsmith" }, cache.GetMembers("GG_Staff", "user", false, domain).Cast<string>().OrderBy(n => n).ToArray());
+            }
+            finally
+            {
+                cache.InvalidateGroups();
             }
         }
 

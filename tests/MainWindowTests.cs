@@ -284,6 +284,10 @@ namespace Tests
                 props.txtName.Text = "whenCreated";
                 props.txtDisplayName.Text = "Created";
                 Ui.Call(props, "bttnAddProperty_Click", null, EventArgs.Empty);
+                // A property with its own box keeps the name typed for it.
+                props.txtName.Text = "givenName";
+                props.txtDisplayName.Text = "Given";
+                Ui.Call(props, "bttnAddProperty_Click", null, EventArgs.Empty);
                 Ui.Call(props, "bttnSave_Click", null, EventArgs.Empty);
                 return true;
             });
@@ -292,6 +296,7 @@ namespace Tests
             MySettings.Default.Reload();
             var saved = MySettings.Default.PropertiesToLoad;
             Assert.Equal("Created", Common.XMLToNameValueCollection(ref saved)["whenCreated"]);
+            Assert.Equal("Given", Common.XMLToNameValueCollection(ref saved)["givenName"]);
         }
 
         [Fact]

@@ -133,9 +133,9 @@ namespace PasswordControl
                 while (objo.MoveNext())
                 {
                     object o = objo.Current;
-                    // For ByteArray results every value is cast to byte[], so a null or a value of
-                    // another type here throws.
-                    if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray)
+                    // For ByteArray results every value is cast to byte[], so a value of another
+                    // type here throws. A null is skipped, as in the branch below.
+                    if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray && o != null)
                     {
                         if (((byte[])o).Length > 1024)
                         {
@@ -168,7 +168,7 @@ namespace PasswordControl
                 while (objs.MoveNext())
                 {
                     object o = objs.Current;
-                    if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray)
+                    if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray && o != null)
                     {
                         if (((byte[])o).Length > 1024)
                         {
@@ -179,10 +179,9 @@ namespace PasswordControl
                             w.WriteElementString("Value", Convert.ToBase64String((byte[])o));
                         }
                     }
-                    else
+                    else if (o != null)
                     {
-                        // Unlike the old values, nulls are not skipped here; a null new value
-                        // throws.
+                        // As with the old values, nulls are skipped.
                         w.WriteElementString("Value", o.ToString());
                     }
                 }

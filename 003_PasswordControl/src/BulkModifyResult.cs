@@ -77,18 +77,21 @@ namespace PasswordControl
                     if (System.IO.File.Exists(filename))
                     {
                         System.IO.FileInfo fi = new System.IO.FileInfo(filename);
-                        System.IO.FileStream fs = fi.OpenRead();
-                        long cnt;
-                        cnt = fs.Length;
-                        // The whole file is read into one array, so files larger than int range
-                        // cannot be loaded this way. A single Read call is relied on to fill the
-                        // array.
-                        byte[] data = new byte[(int)cnt];
-                        fs.Read(data, 0, (int)cnt);
-                        fs.Close();
+                        // The file is closed however the read ends.
+                        using (System.IO.FileStream fs = fi.OpenRead())
+                        {
+                            long cnt;
+                            cnt = fs.Length;
+                            // The whole file is read into one array, so files larger than int
+                            // range cannot be loaded this way. A single Read call is relied on to
+                            // fill the array.
+                            byte[] data = new byte[(int)cnt];
+                            fs.Read(data, 0, (int)cnt);
+                            fs.Close();
 
-                        NewValues.Clear();
-                        NewValues.Add(data);
+                            NewValues.Clear();
+                            NewValues.Add(data);
+                        }
 
                     }
                     else

@@ -60,10 +60,9 @@ namespace PasswordControl
 			lock (dtMemberList) {
 				lock (hGroups) {
 					string criteria = null;
-					// The escaped groupName is also used for the cache key below, so a name with a
-					// quote is keyed differently than in IsMember.
-					groupName = groupName.Replace("'", "''");
-					criteria = "GroupName='" + groupName + "'";
+					// Only the Select criteria take the escaped names; the cache key and the
+					// directory lookup below use groupName as given, as IsMember does.
+					criteria = "GroupName='" + groupName.Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'";
 					if (Strings.StrComp(memberType, "", CompareMethod.Binary) != 0) {
 						criteria = criteria + " AND MemberType = '" + memberType.Replace("'", "''") + "'";
 					}
@@ -73,8 +72,6 @@ namespace PasswordControl
 						criteria += " AND IsNested = False";
 					}
 					ArrayList alMembers = new ArrayList();
-					// The criteria do not filter on Domain, so rows cached for the same group name
-					// in another domain are returned too.
 					if (!hGroups.ContainsKey(groupName.ToLower() + "|" + strDomain.ToLower())) {
 						getGroupMembers(groupName, strDomain);
 					}
@@ -93,12 +90,13 @@ namespace PasswordControl
 			DataColumn col2 = dtMemberList.Columns.Add("MemberName", typeof(string));
 			dtMemberList.Columns.Add("MemberType", typeof(string));
 			dtMemberList.Columns.Add("IsNested", typeof(bool));
-			dtMemberList.Columns.Add("Domain", typeof(string));
-			// The key is GroupName plus MemberName only, so the same group and member under two
-			// domains cannot both be stored; the second Rows.Add throws.
+			DataColumn col3 = dtMemberList.Columns.Add("Domain", typeof(string));
+			// The key takes the domain too, so the same group and member can be stored for each
+			// domain.
 			dtMemberList.PrimaryKey = new DataColumn[] {
 				col1,
-				col2
+				col2,
+				col3
 			};
 		}
 
@@ -188,7 +186,7 @@ namespace PasswordControl
 							getGroupMembers(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strDomain);
 							// Rows of the subgroup, including its own nested ones, are copied with
 							// IsNested true. An existing row is never overwritten.
-							DataRow[] dr = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "'");
+							DataRow[] dr = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'");
 							foreach (DataRow drRow in dr) {
 								if (!containsMember(drRow["MemberName"].ToString(), strGroup, strDomain)) {
 									dtMemberList.Rows.Add(new object[] {
@@ -248,9 +246,9 @@ namespace PasswordControl
 		{
 			lock (dtMemberList) {
 				dtMemberList.Clear();
-			}
-			lock (hGroups) {
-				hGroups.Clear();
+				lock (hGroups) {
+					hGroups.Clear();
+				}
 			}
 			lock (colOfhPrimaryGroups) {
 				colOfhPrimaryGroups.Clear();

@@ -297,9 +297,10 @@ namespace PasswordControl
 
 		private bool validateOctet(string str)
 		{
-			// IsNumeric also accepts forms such as "1e2" or "-0", which then convert to a number
-			// and are checked against the range.
-			if (Information.IsNumeric(str)) {
+			// Only digits count (blanks around them aside): IsNumeric also accepts forms such as
+			// "1e2", "-0" or "1.5", which would not make a dotted address. The number is then
+			// checked against the range.
+			if (Information.IsNumeric(str) && System.Text.RegularExpressions.Regex.IsMatch(str.Trim(), "^[0-9]+$")) {
 				int octet = Conversions.ToInteger(str);
 				if (!(octet > 255) && octet >= 0) {
 					return true;

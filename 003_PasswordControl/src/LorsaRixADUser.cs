@@ -966,11 +966,12 @@ namespace PasswordControl
 		}
 		/// <summary>
 		/// Every terminal services attribute failure is reported as a missing TsUserEx.dll,
-		/// whatever the real cause; the original message is appended.
+		/// whatever the real cause; the original message is appended and the original exception
+		/// kept as the inner one.
 		/// </summary>
 		private void throwTSException(Exception ex)
 		{
-			throw new Exception("TsUserEx.dll is required to read/modify terminal services attributes.  You might need to install the Windows 2003 Administrative Tools Pack.\r\n" + ex.Message.ToString());
+			throw new Exception("TsUserEx.dll is required to read/modify terminal services attributes.  You might need to install the Windows 2003 Administrative Tools Pack.\r\n" + ex.Message.ToString(), ex);
 		}
 
 

@@ -933,8 +933,8 @@ namespace PasswordControl
          }
 
          this.txtDN.Enabled = true;
-         // The panel is re-enabled here regardless of the selected mode.
-         this.pnlMVString.Enabled = true;
+         // The panel is re-enabled only for the modes that carry values, as opt_CheckedChanged does.
+         this.pnlMVString.Enabled = !(this.optNone.Checked | this.optClear.Checked);
       }
 
       private void bttnAdd_Click(object sender, System.EventArgs e)
@@ -971,8 +971,8 @@ namespace PasswordControl
       private void opt_CheckedChanged(object sender, System.EventArgs e)
       {
          // The value panel is editable only for Append, Replace and Remove, matching the modes for
-         // which getValues returns the list entries.
-         this.pnlMVString.Enabled = !(this.optNone.Checked | this.optClear.Checked);
+         // which getValues returns the list entries. It stays disabled while a name check runs.
+         this.pnlMVString.Enabled = !(this.optNone.Checked | this.optClear.Checked) & !this.BackgroundWorker1.IsBusy;
       }
       #endregion
    }

@@ -506,6 +506,7 @@ namespace PasswordControl
                 if (Operators.CompareString(AttributeName, "sAMAccountName", false) == 0)
                 {
                     maxLen = 20;
+                    return;
                 }
 
                 System.DirectoryServices.ActiveDirectory.DirectoryContext forest = new System.DirectoryServices.ActiveDirectory.DirectoryContext(System.DirectoryServices.ActiveDirectory.DirectoryContextType.Forest);

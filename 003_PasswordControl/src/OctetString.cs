@@ -27,7 +27,8 @@ namespace PasswordControl {
 		}
 		else {
 		    // This parses with currentEditAs, so the bytes match the format the text was typed in,
-		    // and any conversion exception reaches the caller.
+		    // and any conversion exception reaches the caller. The list holds only this one value.
+		    _values.Clear();
 		    getByteArray();
 		    _values.Add(_value);
 		}
@@ -198,14 +199,16 @@ namespace PasswordControl {
 	    // If the dialog is cancelled, FileName stays empty and nothing is loaded.
 	    if (fileDialog.FileName != "") {
 		FileInfo fi = new FileInfo(fileDialog.FileName);
-		FileStream fs = fi.OpenRead();
-		long lenFile = fs.Length;
-		// The checked cast throws OverflowException for files larger than int.MaxValue bytes.
-		byte[] fileData = new byte[checked((int)lenFile)];
-		fs.Read(fileData, 0, checked((int)lenFile));
-		fs.Close();
-		cboEditAs.Text = "Hexadecimal";
-		txtValue.Text = Common.ConvertByteArrayToHexString(ref fileData);
+		// The file is closed however the read ends.
+		using (FileStream fs = fi.OpenRead()) {
+		    long lenFile = fs.Length;
+		    // The checked cast throws OverflowException for files larger than int.MaxValue bytes.
+		    byte[] fileData = new byte[checked((int)lenFile)];
+		    fs.Read(fileData, 0, checked((int)lenFile));
+		    fs.Close();
+		    cboEditAs.Text = "Hexadecimal";
+		    txtValue.Text = Common.ConvertByteArrayToHexString(ref fileData);
+		}
 	    }
 	}
 

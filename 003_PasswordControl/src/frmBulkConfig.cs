@@ -22,8 +22,7 @@ namespace PasswordControl
             catch (Exception ex)
             {
             }
-            fbd.ShowDialog();
-            if (fbd.SelectedPath != "")
+            if (fbd.ShowDialog() == DialogResult.OK && fbd.SelectedPath != "")
                 txtPath.Text = fbd.SelectedPath;
         }
 

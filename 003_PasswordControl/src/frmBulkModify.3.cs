@@ -343,6 +343,7 @@ namespace PasswordControl
 
                 }
             }
+            frmGroupPicker.Dispose();
         }
 
         private void bttnRemoveGroup_Click(object sender, EventArgs e)

@@ -248,6 +248,7 @@ namespace PasswordControl
 					}
 				}
 			}
+			frm.Dispose();
 		}
 
 		private void lnkLorsaRix_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

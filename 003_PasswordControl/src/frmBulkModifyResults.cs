@@ -376,6 +376,7 @@ namespace PasswordControl
 			chkWarning.Checked = false;
 			chkSuccessful.Checked = false;
 			chkValidationError.Checked = false;
+			chkNoChange.Checked = false;
 			TabControl1.SelectedTab = tabDetail;
 			// Selecting Nodes[0].Nodes[0] requires the first visible user to have at least one
 			// attribute node.
@@ -392,6 +393,7 @@ namespace PasswordControl
 			chkWarning.Checked = true;
 			chkSuccessful.Checked = false;
 			chkValidationError.Checked = false;
+			chkNoChange.Checked = false;
 			TabControl1.SelectedTab = tabDetail;
 
 			if (tvLog.Nodes.Count > 0)
@@ -407,6 +409,7 @@ namespace PasswordControl
 			chkWarning.Checked = false;
 			chkSuccessful.Checked = false;
 			chkValidationError.Checked = true;
+			chkNoChange.Checked = false;
 			TabControl1.SelectedTab = tabDetail;
 
 			if (tvLog.Nodes.Count > 0)
@@ -667,16 +670,19 @@ namespace PasswordControl
 			// Drops the last four characters (the ".xml" extension) and appends "_data". For
 			// example, "run.xml" becomes "run_data", which is opened as a zip archive.
 			string zipFile = Strings.Left(logFile, logFile.Length - 4) + "_data";
-			ZipFile zip = new ZipFile(zipFile);
-			ZipEntry entry = zip.GetEntry(filename);
-			InflaterInputStream stream = (InflaterInputStream)zip.GetInputStream(entry);
-			// entry.Size is the uncompressed length, so the buffer holds the whole entry. The data
-			// is taken from one Read call.
-			byte[] buffer = new byte[(int)entry.Size];
-			stream.Read(buffer, 0, (int)entry.Size);
-			stream.Close();
-			zip.Close();
-			return buffer;
+			// The archive is closed however the read ends.
+			using (ZipFile zip = new ZipFile(zipFile))
+			{
+				ZipEntry entry = zip.GetEntry(filename);
+				InflaterInputStream stream = (InflaterInputStream)zip.GetInputStream(entry);
+				// entry.Size is the uncompressed length, so the buffer holds the whole entry. A
+				// single Read may return less, so the stream is read until the buffer is full.
+				byte[] buffer = new byte[(int)entry.Size];
+				ICSharpCode.SharpZipLib.Core.StreamUtils.ReadFully(stream, buffer);
+				stream.Close();
+				zip.Close();
+				return buffer;
+			}
 		}
 
 		private void bttnRollback_Click(object sender, EventArgs e)

@@ -23,9 +23,9 @@ namespace PasswordControl
             {
                 TreeNode childNode = node.Nodes.Add(child.Properties["name"][0].ToString());
 
-                // Only paths whose first component is an OU get the OU image; plain containers
-                // keep the folder image.
-                if (child.Path.StartsWith("LDAP://OU="))
+                // Only paths whose first component is an OU get the OU image, with or without a
+                // server or domain before it; plain containers keep the folder image.
+                if (child.Path.StartsWith("LDAP://OU=") | child.Path.Contains("/OU="))
                 {
                     childNode.ImageIndex = 1;
                     childNode.SelectedImageIndex = 1;

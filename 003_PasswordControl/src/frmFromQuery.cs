@@ -88,7 +88,10 @@ namespace PasswordControl
 		#region " EVENT HANDLERS "
 		private void frmFromQuery_Load(object sender, System.EventArgs e)
 		{
-			txtExecutableLDAP.Text = Common.PasswordControlUserFilter;
+			// A filter given to the constructor has already built the runnable query; only an
+			// empty one leaves the base user filter to set here.
+			if (txtExecutableLDAP.Text == "")
+				txtExecutableLDAP.Text = Common.PasswordControlUserFilter;
             //This will load all the commonly used LDAP filters
             XmlDocument xDoc = new XmlDocument();
             xDoc.Load(System.IO.Path.Combine(My.MyProject.Application.Info.DirectoryPath, "LDAPFilters.xml"));
@@ -209,6 +212,7 @@ namespace PasswordControl
 			// The root and scope are taken from the dialog however it was closed.
 			this.SearchRoot = frmOU.SelectedOU;
 			this.SearchScope = frmOU.Scope;
+			frmOU.Dispose();
 		}
 
 		private void bttnOK_Click(object sender, System.EventArgs e)

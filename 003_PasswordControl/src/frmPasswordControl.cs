@@ -1723,8 +1723,8 @@ namespace PasswordControl
 			FeatureChecker fc = new FeatureChecker();
 
 			//Setup Buttons based on Settings
-			bttnEnable.Visible = My.MySettings.Default.DisplayDisableAccount;
-			bttnDisable.Visible = My.MySettings.Default.DisplayEnableAccount;
+			bttnEnable.Visible = My.MySettings.Default.DisplayEnableAccount;
+			bttnDisable.Visible = My.MySettings.Default.DisplayDisableAccount;
 			HelpToolStripMenuItem.Visible = My.MySettings.Default.DisplayHelp;
 			ConnectAsToolStripMenuItem.Visible = My.MySettings.Default.DisplayConnectAs;
 			SettingsToolStripMenuItem.Visible = My.MySettings.Default.DisplaySettings;

@@ -865,7 +865,7 @@ namespace PasswordControl
         private void removeItem(string name)
         {
             this.lvProperties.Items.Remove((System.Windows.Forms.ListViewItem)this.propH[name.ToLower()]);
-            this.propH.Remove(name);
+            this.propH.Remove(name.ToLower());
 
             toggleCheck(name, false);
         }
@@ -1036,7 +1036,7 @@ namespace PasswordControl
         {
             foreach (System.Windows.Forms.ListViewItem item in this.lvProperties.SelectedItems)
             {
-                this.propH.Remove(item.Text);
+                this.propH.Remove(item.Text.ToLower());
 
                 toggleCheck(item.Text.ToLower(), false);
 
@@ -1110,7 +1110,10 @@ namespace PasswordControl
         {
             if (@checked== true)
             {
-                addItem(name, displayName);
+                // A property already listed keeps its display name: addItem checks the box
+                // itself, and a saved or typed name must not be replaced by the box's label.
+                if (!this.propH.ContainsKey(name.ToLower()))
+                    addItem(name, displayName);
             }
             else
             {

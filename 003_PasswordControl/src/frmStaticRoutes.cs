@@ -578,6 +578,7 @@ namespace PasswordControl
 
 				this.dtStaticRoutes.Rows.Add(R);
 			}
+			frm.Dispose();
 		}
 
 		private void bttnDeleteRoute_Click(System.Object sender, System.EventArgs e)

@@ -116,6 +116,7 @@ group GD_News                   2           "CN=Jane Doe,OU=Sales,OU=Staff"
 group UD_Lists                  8
 group DD_Local                  4
 group PasswordControl_Invisible -2147483646 "CN=Ivan Invisible,OU=Staff"
+group "GG_O'Brien"              -2147483646 "CN=John Brown,OU=Sales,OU=Staff"
 
 # nnever cannot change the password: as Active Directory's own tools do it, the allow ACEs for the
 # Change Password extended right for Everyone (WD) and SELF (PS) become deny ACEs.
