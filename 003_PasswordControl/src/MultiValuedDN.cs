@@ -802,7 +802,8 @@ namespace PasswordControl
             // Animates lblPleaseWait while the worker runs. RunWorkerCompleted stops it.
             this.Timer1.Enabled = true;
             // Disabled so the entry and list cannot change while the worker reads txtDN.
-            // RunWorkerCompleted re-enables it on both success and failure.
+            // RunWorkerCompleted re-enables it on both success and failure, for the modes that
+            // carry values.
             this.pnlMVString.Enabled = false;
             // call the bgworker to verifty the dn                        
             this.BackgroundWorker1.RunWorkerAsync();
