@@ -122,13 +122,18 @@ namespace PriteTec
                 // Results come back sorted by name, so the list appears in ascending order.
                 searcher.Sort.PropertyName = "sAMAccountName";
                 searcher.Sort.Direction = SortDirection.Ascending;
-                foreach (SearchResult result in searcher.FindAll())
+                SearchResultCollection results = searcher.FindAll();
+                foreach (SearchResult result in results)
                 {
                     this.lbGroups.Items.Add(result.Properties["sAMAccountName"][0].ToString());
                     // This map and lbGroups are kept in step, keyed by sAMAccountName.
                     // Hashtable.Add throws if two results carry the same name.
                     this.groups.Add(result.Properties["sAMAccountName"][0].ToString(), result.Properties["distinguishedName"][0].ToString());
                 }
+                // The results, searcher and entry hold directory handles until disposed.
+                results.Dispose();
+                searcher.Dispose();
+                entry.Dispose();
             }
         }
 
