@@ -49,13 +49,25 @@ namespace Tests
         // Applies the templates to each user and logs them, as the bulk window does; returns the log.
         static string Run(List<T> templates, params string[] dns)
         {
-            var log = new BulkModifyLog();
-            log.CreateNew(Common.LogFileFolder(true), false);
+            var applied = new List<BulkModifyUser>();
             foreach (string dn in dns)
             {
                 var user = new LorsaRixADUser("LDAP://" + dn);
                 var bmu = new BulkModifyUser(ref user, ref templates);
                 bmu.ApplyModifications();
+                applied.Add(bmu);
+            }
+            return Log(applied.ToArray());
+        }
+
+        // Writes the applied users to a new log in the logs folder; returns the log.
+        static string Log(params BulkModifyUser[] applied)
+        {
+            var log = new BulkModifyLog();
+            log.CreateNew(Common.LogFileFolder(true), false);
+            foreach (BulkModifyUser applying in applied)
+            {
+                var bmu = applying;
                 log.AddUser(ref bmu);
             }
             string path = log.LogFilePath;
@@ -196,13 +208,8 @@ namespace Tests
                 var bmu = new BulkModifyUser(ref user, ref missing);
                 bmu.ApplyModifications();
                 Assert.Equal(R.ValidationError, bmu.BulkModifyResults[0].Result);
-                var missingLog = new BulkModifyLog();
-                missingLog.CreateNew(Logs, false);
-                missingLog.AddUser(ref bmu);
-                string missingPath = missingLog.LogFilePath;
-                missingLog.Close();
                 var doc = new XmlDocument();
-                doc.Load(missingPath);
+                doc.Load(Log(bmu));
                 Assert.Equal(2, doc.SelectNodes("//Attribute[@Result='ValidationError']").Count);
 
                 photo.Instructions = "PATH:" + second;
@@ -243,11 +250,7 @@ namespace Tests
                 Assert.Equal("jbrown1", Values("<GUID=" + guid + ">", "sAMAccountName")[0]);
                 Assert.Contains("CN=John Brown1,", bmu.User.Path);
 
-                var l = new BulkModifyLog();
-                l.CreateNew(Common.LogFileFolder(true), false);
-                l.AddUser(ref bmu);
-                log = l.LogFilePath;
-                l.Close();
+                log = Log(bmu);
                 // Logged with the path the user had before, which now leads nowhere.
                 File.WriteAllText(log, File.ReadAllText(log).Replace("CN=John Brown1,", "CN=Jane Doe,"), System.Text.Encoding.Unicode);
                 var f = Open(log);
