@@ -934,8 +934,8 @@ namespace PasswordControl
          }
 
          this.txtDN.Enabled = true;
-         // The panel is re-enabled only for the modes that carry values, as opt_CheckedChanged does.
-         this.pnlMVString.Enabled = !(this.optNone.Checked | this.optClear.Checked);
+         // The panel is re-enabled only for the modes that carry values.
+         this.opt_CheckedChanged(null, EventArgs.Empty);
       }
 
       private void bttnAdd_Click(object sender, System.EventArgs e)
