@@ -212,7 +212,7 @@ namespace PriteTec
             this.Controls.Add(this.bttnOK);
             this.Controls.Add(this.lbGroups);
             this.Icon = (Icon)resources.GetObject("$this.Icon");
-            this.Name = "frmFromGroup";
+            this.Name = "frmGroupPicker";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "From Group";
             this.GroupBox1.ResumeLayout(false);

@@ -13,7 +13,7 @@ namespace PriteTec
         // Constructors
         public frmGroupPicker(string strDomain)
         {
-            base.Load += new EventHandler(this.frmFromGroup_Load);
+            base.Load += new EventHandler(this.frmGroupPicker_Load);
             lock (__ENCList)
             {
                 __ENCList.Add(new WeakReference(this));
@@ -141,7 +141,7 @@ namespace PriteTec
         /// The first fill happens on Load, after the caller has had a chance to set the checkbox
         /// properties.
         /// </summary>
-        private void frmFromGroup_Load(object sender, EventArgs e)
+        private void frmGroupPicker_Load(object sender, EventArgs e)
         {
             this.getGroups();
         }
