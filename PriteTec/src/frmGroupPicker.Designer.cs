@@ -643,7 +643,6 @@ namespace PriteTec
         private ListBox _lbGroups;
         [AccessedThroughProperty("ToolTip1")]
         private ToolTip _ToolTip1;
-        private static ArrayList __ENCList = new ArrayList();
         private Hashtable _selectedGroups;
         private Hashtable groups;
         private string strDomain;

@@ -14,10 +14,6 @@ namespace PriteTec
         public frmGroupPicker(string strDomain)
         {
             base.Load += new EventHandler(this.frmGroupPicker_Load);
-            lock (__ENCList)
-            {
-                __ENCList.Add(new WeakReference(this));
-            }
             this._selectedGroups = new Hashtable();
             this.groups = new Hashtable();
             this.strDomain = strDomain;
