@@ -147,13 +147,11 @@ namespace AlleZa
         void setLogonHours(byte[] bytLogonHours)
         {
             int indxByte = 0;
-            byte bytLogonHour;
             short indxBit;
             // Expects 21 bytes. If the array is shorter, panels for the hours it does not cover
             // keep their current color.
-            foreach (var _t1 in bytLogonHours)
+            foreach (byte bytLogonHour in bytLogonHours)
             {
-                bytLogonHour = _t1;
                 for (indxBit = 0; indxBit <= 7; indxBit++)
                 {
                     // This reverses getLogonHours by subtracting tzBias. With tzBias 5, byte 0 bit
@@ -200,7 +198,6 @@ namespace AlleZa
         }
         void setColors()
         {
-            Color tmp = default(Color);
             Panel pnlLH;
             if (Enabled)
             {
@@ -209,9 +206,9 @@ namespace AlleZa
                     pnlLH = ((Panel)(Controls["pnlLH" + Conversions.ToString(hourNo)]));
 
                     // A null disabled color stands for the default Color.
-                    if (pnlLH.BackColor == (disabledAllowedColor != null ? (Color)disabledAllowedColor : tmp))
+                    if (pnlLH.BackColor == (disabledAllowedColor != null ? (Color)disabledAllowedColor : default(Color)))
                         pnlLH.BackColor = allowedColor;
-                    else if (pnlLH.BackColor == (disabledDeniedColor != null ? (Color)disabledDeniedColor : tmp))
+                    else if (pnlLH.BackColor == (disabledDeniedColor != null ? (Color)disabledDeniedColor : default(Color)))
                         pnlLH.BackColor = deniedColor;
                 }
             }
@@ -221,9 +218,9 @@ namespace AlleZa
                 {
                     pnlLH = ((Panel)(Controls["pnlLH" + Conversions.ToString(hourNo)]));
                     if (pnlLH.BackColor == allowedColor)
-                        pnlLH.BackColor = (disabledAllowedColor != null ? (Color)disabledAllowedColor : tmp);
+                        pnlLH.BackColor = (disabledAllowedColor != null ? (Color)disabledAllowedColor : default(Color));
                     else if (pnlLH.BackColor == deniedColor)
-                        pnlLH.BackColor = (disabledDeniedColor != null ? (Color)disabledDeniedColor : tmp);
+                        pnlLH.BackColor = (disabledDeniedColor != null ? (Color)disabledDeniedColor : default(Color));
                 }
             }
         }
