@@ -17,8 +17,7 @@ namespace AlleZa.My
         {
             get
             {
-                MySettings instance = defaultInstance;
-                return instance;
+                return defaultInstance;
             }
         }
 
@@ -40,8 +39,7 @@ namespace AlleZa.My
         {
             get
             {
-                MySettings uDSettingsObjectName = MySettings.Default;
-                return uDSettingsObjectName;
+                return MySettings.Default;
             }
         }
     }
