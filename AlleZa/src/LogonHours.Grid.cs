@@ -163,7 +163,7 @@ namespace AlleZa
                     if (hourNo > 167)
                         hourNo = (short)(hourNo - 168);
 
-                    var pnlLH = ((Panel)(Controls["pnlLH" + Conversions.ToString((short)(hourNo + 1))]));
+                    var pnlLH = ((Panel)(Controls["pnlLH" + Conversions.ToString(hourNo + 1)]));
                     if (((ulong)bytLogonHour & (ulong)Math.Round(Math.Pow(2.0d, indxBit))) != 0)
                         pnlLH.BackColor = allowedColor;
                     else
