@@ -19,8 +19,7 @@ namespace AlleZa {
         }
         
         // The mask as the logonHours attribute holds it: 21 bytes, one bit per hour, in UTC.
-        // (Named LogonHours in VB; C# forbids a member named like its class.)
-        public byte[] LogonHours2 {
+        public byte[] LogonHoursMask {
             get {
                 return getLogonHours();
             }

@@ -1873,7 +1873,7 @@ namespace PasswordControl
             // 
             this.LogonHours1.Enabled = false;
             this.LogonHours1.Location = new System.Drawing.Point(17, 15);
-            this.LogonHours1.LogonHours2 = new byte[] {
+            this.LogonHours1.LogonHoursMask = new byte[] {
         ((byte)(255)),
         ((byte)(255)),
         ((byte)(255)),

@@ -43,7 +43,7 @@ namespace PasswordControl
             //Account Restrictions Tab
             if (chkLogonHoursEnabled.Checked)
             {
-                templateQuery.Add(new BulkModifyTemplate("LogonHours", LogonHours1.LogonHours2, BulkModifyTemplate.FrameworkTypes.ByteArray, BulkModifyTemplate.ModifyModes.Replace, false));
+                templateQuery.Add(new BulkModifyTemplate("LogonHours", LogonHours1.LogonHoursMask, BulkModifyTemplate.FrameworkTypes.ByteArray, BulkModifyTemplate.ModifyModes.Replace, false));
             }
 
             if (chkEnableUserMustChangePassword.Checked)
