@@ -118,7 +118,7 @@ namespace AlleZa
             short indxHr;
             short hourNo;
             short indxByte;
-            short powerOfTwo;
+            short indxBit;
             Panel pnlLH;
             for (indxHr = 1; indxHr <= 168; indxHr++)
             {
@@ -136,11 +136,11 @@ namespace AlleZa
                 // Bits run from low to high within each byte. Hour 13 goes to byte 1, bit 5 (value
                 // 32). 21 bytes hold all 168 hours.
                 indxByte = (short)Math.Round(Math.Floor(hourNo / 8d));
-                powerOfTwo = (short)(hourNo % 8);
+                indxBit = (short)(hourNo % 8);
                 // Only panels painted allowedColor set a bit. A panel showing a disabled color
                 // reads as denied.
                 if (pnlLH.BackColor == allowedColor)
-                    bytLogonHours[indxByte] = (byte)(bytLogonHours[indxByte] | (ulong)Math.Round(Math.Pow(2.0d, powerOfTwo)));
+                    bytLogonHours[indxByte] = (byte)(bytLogonHours[indxByte] | (ulong)Math.Round(Math.Pow(2.0d, indxBit)));
             }
             return bytLogonHours;
         }
