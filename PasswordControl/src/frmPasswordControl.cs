@@ -2722,10 +2722,10 @@ namespace PasswordControl
 					}
 					LorsaRixADUser u = new LorsaRixADUser(sResult.GetDirectoryEntry());
 					GroupMembership hiddenGroup = GroupMembership.Instance;
-					string sAndssAMAccount = u.Properties["sAMAccountName"].Value.ToString();
+					string accountName = u.Properties["sAMAccountName"].Value.ToString();
 					// Members of PasswordControl_Invisible are left out of the results. They do
 					// not count toward rc or the limit.
-					if (hiddenGroup.IsMember(ref sAndssAMAccount, "PasswordControl_Invisible", _dnsDomainName)) {
+					if (hiddenGroup.IsMember(ref accountName, "PasswordControl_Invisible", _dnsDomainName)) {
 						continue;
 					}
 
