@@ -2687,8 +2687,8 @@ namespace PasswordControl
 				DirectoryEntry rootDSE = new DirectoryEntry("LDAP://" + _dnsDomainName);
 				// Special characters are replaced before the text is substituted for every "?" in
 				// the configured filter. The result is ANDed with the common user filter.
-				string sqlText = Common.ReplaceSpecialChars(txtUserName.Text);
-				string strLDAPFilter = "(&(" + My.MySettings.Default.FindLDAPFilter.Replace("?", sqlText) + Common.PasswordControlUserFilter+ "))";
+				string escapedName = Common.ReplaceSpecialChars(txtUserName.Text);
+				string strLDAPFilter = "(&(" + My.MySettings.Default.FindLDAPFilter.Replace("?", escapedName) + Common.PasswordControlUserFilter+ "))";
 
 				DirectorySearcher dirSrch = new DirectorySearcher(rootDSE, strLDAPFilter);
 				DataTable dt = new DataTable();
