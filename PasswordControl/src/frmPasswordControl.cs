@@ -2028,8 +2028,8 @@ namespace PasswordControl
 					// _dnsDomainName is queried for minPwdLength.
 					if (_minPasswordLength == 0) {
 						string strLDAP = "LDAP://" + _dnsDomainName;
-						DirectoryEntry adRootDSE = new DirectoryEntry(strLDAP);
-						return Conversions.ToInteger(adRootDSE.Properties["minPwdLength"].Value);
+						DirectoryEntry domainRoot = new DirectoryEntry(strLDAP);
+						return Conversions.ToInteger(domainRoot.Properties["minPwdLength"].Value);
 					} else {
 						return _minPasswordLength;
 					}
@@ -2684,13 +2684,13 @@ namespace PasswordControl
 				}
 				this.Cursor = Cursors.WaitCursor;
 
-				DirectoryEntry rootDSE = new DirectoryEntry("LDAP://" + _dnsDomainName);
+				DirectoryEntry domainRoot = new DirectoryEntry("LDAP://" + _dnsDomainName);
 				// Special characters are replaced before the text is substituted for every "?" in
 				// the configured filter. The result is ANDed with the common user filter.
 				string escapedName = Common.ReplaceSpecialChars(txtUserName.Text);
 				string strLDAPFilter = "(&(" + My.MySettings.Default.FindLDAPFilter.Replace("?", escapedName) + Common.PasswordControlUserFilter+ "))";
 
-				DirectorySearcher dirSrch = new DirectorySearcher(rootDSE, strLDAPFilter);
+				DirectorySearcher dirSrch = new DirectorySearcher(domainRoot, strLDAPFilter);
 				DataTable dt = new DataTable();
 				string sam = "";
 				// One extra result is requested beyond the limit so that exceeding it can be
