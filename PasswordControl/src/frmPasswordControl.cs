@@ -42,7 +42,7 @@ namespace PasswordControl
 			set
 			{
 				_dnsDomainName = value;
-				sb1.Text = "Connected to " + dnsDomainName;
+				sbStatus.Text = "Connected to " + dnsDomainName;
 				_minPasswordLength = 0;
 				FetchUser();
 				SetStatus();
@@ -89,7 +89,7 @@ namespace PasswordControl
 			this.bttnEnable = new System.Windows.Forms.Button();
 			this.chkForceChange = new System.Windows.Forms.CheckBox();
 			this.bttnExit = new System.Windows.Forms.Button();
-			this.sb1 = new System.Windows.Forms.StatusBar();
+			this.sbStatus = new System.Windows.Forms.StatusBar();
 			this.bttnDisable = new System.Windows.Forms.Button();
 			this.ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
 			this.bttnGenerate = new System.Windows.Forms.Button();
@@ -229,12 +229,12 @@ namespace PasswordControl
 			this.bttnExit.Text = "E&xit";
 			this.bttnExit.UseVisualStyleBackColor = false;
 			//
-			//sb1
+			//sbStatus
 			//
-			this.sb1.Location = new System.Drawing.Point(0, 239);
-			this.sb1.Name = "sb1";
-			this.sb1.Size = new System.Drawing.Size(458, 16);
-			this.sb1.TabIndex = 9;
+			this.sbStatus.Location = new System.Drawing.Point(0, 239);
+			this.sbStatus.Name = "sbStatus";
+			this.sbStatus.Size = new System.Drawing.Size(458, 16);
+			this.sbStatus.TabIndex = 9;
 			//
 			//bttnDisable
 			//
@@ -708,7 +708,7 @@ namespace PasswordControl
 			this.BackColor = System.Drawing.SystemColors.Control;
 			this.ClientSize = new System.Drawing.Size(458, 255);
 			this.Controls.Add(this.Panel1);
-			this.Controls.Add(this.sb1);
+			this.Controls.Add(this.sbStatus);
 			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			this.MainMenuStrip = this.MenuStrip1;
 			this.MinimumSize = new System.Drawing.Size(466, 282);
@@ -816,14 +816,14 @@ namespace PasswordControl
 			}
 		}
 
-		private System.Windows.Forms.StatusBar _sb1;
+		private System.Windows.Forms.StatusBar _sbStatus;
 
-		internal virtual System.Windows.Forms.StatusBar sb1
+		internal virtual System.Windows.Forms.StatusBar sbStatus
 		{
-			get { return _sb1; }
+			get { return _sbStatus; }
 			set
 			{
-				_sb1 = value;
+				_sbStatus = value;
 			}
 		}
 
@@ -2353,7 +2353,7 @@ namespace PasswordControl
 			txtUserName.BackColor = System.Drawing.Color.White;
 			// Clears the user and both boxes, and returns focus to the username box for the next
 			// account.
-			sb1.Text = "Connected to " + _dnsDomainName;
+			sbStatus.Text = "Connected to " + _dnsDomainName;
 			isAdvancedSearch = false;
 			txtUserName.Text = "";
 			txtPassword.Text = "";
