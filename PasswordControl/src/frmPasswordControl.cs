@@ -2150,13 +2150,13 @@ namespace PasswordControl
 
 					// Image indexes work as follows. Root 0 is enabled, 1 is disabled and 4 is
 					// locked. Child nodes use 2 for an enabled account and 3 for a disabled one.
-					int iNode = 0;
+					int childImageIndex = 0;
 					if (wsUser.AccountIsDisabled) {
 						tn.ImageIndex = 1;
-						iNode = 3;
+						childImageIndex = 3;
 					} else {
 						tn.ImageIndex = 0;
-						iNode = 2;
+						childImageIndex = 2;
 					}
 					if (wsUser.IsAccountLocked) {
 						tn.ImageIndex = 4;
@@ -2170,12 +2170,12 @@ namespace PasswordControl
 						// out.
 						if (wsUser.Properties[propName].Count > 1) {
 							TreeNode tnPropertyNode = new TreeNode(PropertiesToLoad[propName]);
-							tnPropertyNode.ImageIndex = iNode;
+							tnPropertyNode.ImageIndex = childImageIndex;
 
 							for (int iPropValue = 0; iPropValue <= wsUser.Properties[propName].Count - 1; iPropValue++) {
 								TreeNode tnValue = new TreeNode(wsUser.Properties[propName][iPropValue].ToString());
-								tnValue.ImageIndex = iNode;
-								tnValue.SelectedImageIndex = iNode;
+								tnValue.ImageIndex = childImageIndex;
+								tnValue.SelectedImageIndex = childImageIndex;
 								tnPropertyNode.Nodes.Add(tnValue);
 							}
 
@@ -2184,8 +2184,8 @@ namespace PasswordControl
 							TreeNode tnProperty = new TreeNode(Conversions.ToString(PropertiesToLoad[propName] + ": " + wsUser.Properties[propName].Value));
 							tnProperty.Name = propName;
 
-							tnProperty.ImageIndex = iNode;
-							tnProperty.SelectedImageIndex = iNode;
+							tnProperty.ImageIndex = childImageIndex;
+							tnProperty.SelectedImageIndex = childImageIndex;
 							tn.Nodes.Add(tnProperty);
 						}
 
