@@ -1757,7 +1757,7 @@ namespace PasswordControl
 			CheckedByDefaultToolStripMenuItem.Checked = My.MySettings.Default.ForcePasswordChangeAtLogonDefault;
 			chkForceChange.Checked = My.MySettings.Default.ForcePasswordChangeAtLogonDefault;
 
-			//Setup user name help tootltip
+			//Setup user name help tooltip
 			ToolTip tt = new ToolTip();
 			tt.ToolTipTitle = "Instructions";
 			tt.IsBalloon = true;

@@ -1105,7 +1105,7 @@ namespace PasswordControl
         }
 
         #region controlEvents
-        //genaral
+        //general
         private void toggleItem(string name, string displayName, bool @checked)
         {
             if (@checked== true)
