@@ -839,7 +839,7 @@ namespace PasswordControl
 
         public frmProperties()
         {
-            this.Load += this.frmSettings_Load;
+            this.Load += this.frmProperties_Load;
             propH = new System.Collections.Hashtable();
             _isUpdated = false;
             this.chkGeneral_Disable = false;
@@ -1045,7 +1045,7 @@ namespace PasswordControl
             }
 
         }
-        private void frmSettings_Load(object sender, System.EventArgs e)
+        private void frmProperties_Load(object sender, System.EventArgs e)
         {
             ControlAppearance.SetControlStyle(this.Controls, PasswordControl.My.MyProject.Forms.frmPasswordControl.AppStyle);
             this.fillProperties();
