@@ -1178,7 +1178,7 @@ namespace PasswordControl
         }
 
         private bool chkGeneral_Disable;
-        private void chkGeneralALL_CheckedChanged(object sender, System.EventArgs e)
+        private void chkGeneralALL_CheckStateChanged(object sender, System.EventArgs e)
         {
             if(chkGeneral_Disable==false)
             {
@@ -2397,12 +2397,12 @@ namespace PasswordControl
             {
                 if (this._chkGeneralALL != null)
                 {
-                    this._chkGeneralALL.CheckStateChanged -= this.chkGeneralALL_CheckedChanged;
+                    this._chkGeneralALL.CheckStateChanged -= this.chkGeneralALL_CheckStateChanged;
                 }
                 this._chkGeneralALL = value;
                 if (this._chkGeneralALL != null)
                 {
-                    this._chkGeneralALL.CheckStateChanged += this.chkGeneralALL_CheckedChanged;
+                    this._chkGeneralALL.CheckStateChanged += this.chkGeneralALL_CheckStateChanged;
                 }
             }
         }
