@@ -829,7 +829,7 @@ namespace PasswordControl
             }
         }
         protected internal System.Collections.Specialized.NameValueCollection PropertiesToLoad;
-        private System.Collections.Hashtable propH;
+        private System.Collections.Hashtable propertyItems;
         private bool _isUpdated;
 
         public bool IsUpdated
@@ -840,7 +840,7 @@ namespace PasswordControl
         public frmProperties()
         {
             this.Load += this.frmProperties_Load;
-            propH = new System.Collections.Hashtable();
+            propertyItems = new System.Collections.Hashtable();
             _isUpdated = false;
             this.chkGeneral_Disable = false;
             this.chkAddressDisable = false;
@@ -864,8 +864,8 @@ namespace PasswordControl
         }
         private void removeItem(string name)
         {
-            this.lvProperties.Items.Remove((System.Windows.Forms.ListViewItem)this.propH[name.ToLower()]);
-            this.propH.Remove(name.ToLower());
+            this.lvProperties.Items.Remove((System.Windows.Forms.ListViewItem)this.propertyItems[name.ToLower()]);
+            this.propertyItems.Remove(name.ToLower());
 
             toggleCheck(name, false);
         }
@@ -889,13 +889,13 @@ namespace PasswordControl
                 {
                     try
                     {
-                        if (this.propH.ContainsKey(name.ToLower()))
+                        if (this.propertyItems.ContainsKey(name.ToLower()))
                         {
-                            this.lvProperties.Items.Remove((System.Windows.Forms.ListViewItem)this.propH[name.ToLower()]);
-                            this.propH.Remove(name.ToLower());
+                            this.lvProperties.Items.Remove((System.Windows.Forms.ListViewItem)this.propertyItems[name.ToLower()]);
+                            this.propertyItems.Remove(name.ToLower());
                         }
-                        this.propH.Add(name.ToLower(), this.lvProperties.Items.Add(name));
-                        ((System.Windows.Forms.ListViewItem)this.propH[name.ToLower()]).SubItems.Add(displayName);
+                        this.propertyItems.Add(name.ToLower(), this.lvProperties.Items.Add(name));
+                        ((System.Windows.Forms.ListViewItem)this.propertyItems[name.ToLower()]).SubItems.Add(displayName);
 
                         toggleCheck(name, true);
 
@@ -1036,7 +1036,7 @@ namespace PasswordControl
         {
             foreach (System.Windows.Forms.ListViewItem item in this.lvProperties.SelectedItems)
             {
-                this.propH.Remove(item.Text.ToLower());
+                this.propertyItems.Remove(item.Text.ToLower());
 
                 toggleCheck(item.Text.ToLower(), false);
 
@@ -1112,7 +1112,7 @@ namespace PasswordControl
             {
                 // A property already listed keeps its display name: addItem checks the box
                 // itself, and a saved or typed name must not be replaced by the box's label.
-                if (!this.propH.ContainsKey(name.ToLower()))
+                if (!this.propertyItems.ContainsKey(name.ToLower()))
                     addItem(name, displayName);
             }
             else
