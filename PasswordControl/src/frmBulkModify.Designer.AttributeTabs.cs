@@ -885,13 +885,13 @@ namespace PasswordControl
             {
                 if (_chkEnableLocalPath != null)
                 {
-                    _chkEnableLocalPath.CheckedChanged -= EmableHomeFolder_CheckedChanged;
+                    _chkEnableLocalPath.CheckedChanged -= EnableHomeFolder_CheckedChanged;
                 }
 
                 _chkEnableLocalPath = value;
                 if (_chkEnableLocalPath != null)
                 {
-                    _chkEnableLocalPath.CheckedChanged += EmableHomeFolder_CheckedChanged;
+                    _chkEnableLocalPath.CheckedChanged += EnableHomeFolder_CheckedChanged;
                 }
             }
         }

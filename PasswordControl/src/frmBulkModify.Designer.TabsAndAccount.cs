@@ -624,13 +624,13 @@ namespace PasswordControl
             {
                 if (_chkEnableHomeDrive != null)
                 {
-                    _chkEnableHomeDrive.CheckedChanged -= EmableHomeFolder_CheckedChanged;
+                    _chkEnableHomeDrive.CheckedChanged -= EnableHomeFolder_CheckedChanged;
                 }
 
                 _chkEnableHomeDrive = value;
                 if (_chkEnableHomeDrive != null)
                 {
-                    _chkEnableHomeDrive.CheckedChanged += EmableHomeFolder_CheckedChanged;
+                    _chkEnableHomeDrive.CheckedChanged += EnableHomeFolder_CheckedChanged;
                 }
             }
         }

@@ -18,7 +18,7 @@ namespace PasswordControl
         /// so at most one of local path and home drive can be checked at a time. The first block
         /// runs before the second, so the local path box takes precedence if both arrive checked.
         /// </summary>
-        private void EmableHomeFolder_CheckedChanged(object sender, EventArgs e)
+        private void EnableHomeFolder_CheckedChanged(object sender, EventArgs e)
         {
             if (chkEnableLocalPath.Checked)
             {
@@ -49,7 +49,7 @@ namespace PasswordControl
         {
             // Clearing the home settings disables every home folder control at once. Unchecking
             // re-enables both checkboxes and all three inputs, regardless of which checkbox was
-            // checked, without applying the mutual exclusion from EmableHomeFolder_CheckedChanged.
+            // checked, without applying the mutual exclusion from EnableHomeFolder_CheckedChanged.
             chkEnableHomeDrive.Enabled = !chkClearHome.Checked;
             chkEnableLocalPath.Enabled = !chkClearHome.Checked;
             txtLocalPath.Enabled = !chkClearHome.Checked;

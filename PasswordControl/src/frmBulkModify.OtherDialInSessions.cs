@@ -548,7 +548,7 @@ namespace PasswordControl
 			txtStartIn.Enabled = chkStartProgramAtLogon.Checked;
 		}
 
-		private void EmableTSHomeFolder_CheckedChanged(object sender, System.EventArgs e)
+		private void EnableTSHomeFolder_CheckedChanged(object sender, System.EventArgs e)
 		{
 			if (chkTSLocalPath.Checked)
 			{

@@ -476,12 +476,12 @@ namespace PasswordControl
 					// Both chkTSLocalPath and chkTSConnect feed the same handler, and both use
 					// CheckStateChanged rather than CheckedChanged. A change to either one re-runs
 					// the same home folder enabling logic.
-					_chkTSLocalPath.CheckStateChanged -= EmableTSHomeFolder_CheckedChanged;
+					_chkTSLocalPath.CheckStateChanged -= EnableTSHomeFolder_CheckedChanged;
 				}
 				_chkTSLocalPath = value;
 				if (_chkTSLocalPath != null)
 				{
-					_chkTSLocalPath.CheckStateChanged += EmableTSHomeFolder_CheckedChanged;
+					_chkTSLocalPath.CheckStateChanged += EnableTSHomeFolder_CheckedChanged;
 				}
 			}
 		}
@@ -523,12 +523,12 @@ namespace PasswordControl
 			{
 				if (_chkTSConnect != null)
 				{
-					_chkTSConnect.CheckStateChanged -= EmableTSHomeFolder_CheckedChanged;
+					_chkTSConnect.CheckStateChanged -= EnableTSHomeFolder_CheckedChanged;
 				}
 				_chkTSConnect = value;
 				if (_chkTSConnect != null)
 				{
-					_chkTSConnect.CheckStateChanged += EmableTSHomeFolder_CheckedChanged;
+					_chkTSConnect.CheckStateChanged += EnableTSHomeFolder_CheckedChanged;
 				}
 			}
 		}
