@@ -177,13 +177,13 @@ namespace PasswordControl
 			{
 				if (_chkClearHome != null)
 				{
-					_chkClearHome.CheckedChanged -= chkClearTSHome_CheckedChanged;
+					_chkClearHome.CheckedChanged -= chkClearHome_CheckedChanged;
 				}
 
 				_chkClearHome = value;
 				if (_chkClearHome != null)
 				{
-					_chkClearHome.CheckedChanged += chkClearTSHome_CheckedChanged;
+					_chkClearHome.CheckedChanged += chkClearHome_CheckedChanged;
 				}
 			}
 		}

@@ -45,7 +45,7 @@ namespace PasswordControl
 
         }
 
-        private void chkClearTSHome_CheckedChanged(object sender, EventArgs e)
+        private void chkClearHome_CheckedChanged(object sender, EventArgs e)
         {
             // Clearing the home settings disables every home folder control at once. Unchecking
             // re-enables both checkboxes and all three inputs, regardless of which checkbox was

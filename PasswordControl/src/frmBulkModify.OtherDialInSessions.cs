@@ -573,7 +573,7 @@ namespace PasswordControl
 			cboTSHomeDrive.Enabled = chkTSConnect.Checked;
 		}
 
-		private void chkClearHome_CheckedChanged(object sender, System.EventArgs e)
+		private void chkClearTSHomeFolder_CheckedChanged(object sender, System.EventArgs e)
 		{
 			chkTSConnect.Enabled = !chkClearTSHomeFolder.Checked;
 			chkTSLocalPath.Enabled = !chkClearTSHomeFolder.Checked;

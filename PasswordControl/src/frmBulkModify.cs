@@ -436,15 +436,12 @@ namespace PasswordControl
 			{
 				if (_chkClearTSHomeFolder != null)
 				{
-					// This checkbox is wired to chkClearHome_CheckedChanged, not to a handler
-					// named after itself. Renaming either side means updating this add and remove
-					// pair together.
-					_chkClearTSHomeFolder.CheckedChanged -= chkClearHome_CheckedChanged;
+					_chkClearTSHomeFolder.CheckedChanged -= chkClearTSHomeFolder_CheckedChanged;
 				}
 				_chkClearTSHomeFolder = value;
 				if (_chkClearTSHomeFolder != null)
 				{
-					_chkClearTSHomeFolder.CheckedChanged += chkClearHome_CheckedChanged;
+					_chkClearTSHomeFolder.CheckedChanged += chkClearTSHomeFolder_CheckedChanged;
 				}
 			}
 		}
