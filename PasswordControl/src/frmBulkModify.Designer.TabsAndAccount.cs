@@ -597,14 +597,14 @@ namespace PasswordControl
                 if (_chkEnableCountry != null)
                 {
                     _chkEnableCountry.CheckStateChanged -= chkEnableCountry_CheckStateChanged;
-                    _chkEnableCountry.CheckStateChanged -= chkEnableCountry_CheckedStateChanged;
+                    _chkEnableCountry.CheckStateChanged -= EnableCountryCombo_CheckStateChanged;
                 }
 
                 _chkEnableCountry = value;
                 if (_chkEnableCountry != null)
                 {
                     _chkEnableCountry.CheckStateChanged += chkEnableCountry_CheckStateChanged;
-                    _chkEnableCountry.CheckStateChanged += chkEnableCountry_CheckedStateChanged;
+                    _chkEnableCountry.CheckStateChanged += EnableCountryCombo_CheckStateChanged;
                 }
             }
         }

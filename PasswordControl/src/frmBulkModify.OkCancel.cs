@@ -469,7 +469,7 @@ namespace PasswordControl
             cboCountry.ValueMember = "Key";
         }
 
-        private void chkEnableCountry_CheckedStateChanged(object sender, System.EventArgs e)
+        private void EnableCountryCombo_CheckStateChanged(object sender, System.EventArgs e)
         {
             cboCountry.Enabled = (chkEnableCountry.CheckState == CheckState.Checked);
         }
