@@ -30,8 +30,7 @@ namespace PasswordControl
 
             if (dnManager.ModifyMode != BulkModifyTemplate.ModifyModes.None)
             {
-                BulkModifyTemplate t = new BulkModifyTemplate(dnManager.AttributeName, dnManager.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnManager.ModifyMode, true);
-                templateQuery.Add(t);
+                templateQuery.Add(new BulkModifyTemplate(dnManager.AttributeName, dnManager.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnManager.ModifyMode, true));
             }
 
             //Add the Other Attributes
@@ -534,8 +533,7 @@ namespace PasswordControl
 
             foreach (object key in this.adProperties.Keys)
             {
-                string s = Conversions.ToString(key);
-                this.cboADProperties.Items.Add(s);
+                this.cboADProperties.Items.Add(Conversions.ToString(key));
             }
 
             cboADProperties.Sorted = true;

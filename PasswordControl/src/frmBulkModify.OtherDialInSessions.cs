@@ -119,8 +119,7 @@ namespace PasswordControl
 			{
 				if (svsOther.ModifyMode != BulkModifyTemplate.ModifyModes.None)
 				{
-					BulkModifyTemplate t = new BulkModifyTemplate(svsOther.AttributeName, svsOther.Value, BulkModifyTemplate.FrameworkTypes.String, svsOther.ModifyMode, true);
-					BulkModifyTemplates.Add(t);
+					BulkModifyTemplates.Add(new BulkModifyTemplate(svsOther.AttributeName, svsOther.Value, BulkModifyTemplate.FrameworkTypes.String, svsOther.ModifyMode, true));
 				}
 				//Multivalued string
 			}
@@ -152,18 +151,15 @@ namespace PasswordControl
 				{
 					if (optBlnTrue.Checked)
 					{
-						BulkModifyTemplate t = new BulkModifyTemplate(lblBln.Text, true, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Replace, false);
-						BulkModifyTemplates.Add(t);
+						BulkModifyTemplates.Add(new BulkModifyTemplate(lblBln.Text, true, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Replace, false));
 					}
 					else if (optBlnFalse.Checked)
 					{
-						BulkModifyTemplate t = new BulkModifyTemplate(lblBln.Text, false, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Replace, false);
-						BulkModifyTemplates.Add(t);
+						BulkModifyTemplates.Add(new BulkModifyTemplate(lblBln.Text, false, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Replace, false));
 					}
 					else if (optBlnNotSet.Checked)
 					{
-						BulkModifyTemplate t = new BulkModifyTemplate(lblBln.Text, null, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Clear, false);
-						BulkModifyTemplates.Add(t);
+						BulkModifyTemplates.Add(new BulkModifyTemplate(lblBln.Text, null, BulkModifyTemplate.FrameworkTypes.Boolean, BulkModifyTemplate.ModifyModes.Clear, false));
 					}
 				}
 				//Multivalued DN
@@ -182,8 +178,7 @@ namespace PasswordControl
 			{
 				if (dnOther.ModifyMode != BulkModifyTemplate.ModifyModes.None)
 				{
-					BulkModifyTemplate t = new BulkModifyTemplate(dnOther.AttributeName, dnOther.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnOther.ModifyMode, true);
-					BulkModifyTemplates.Add(t);
+					BulkModifyTemplates.Add(new BulkModifyTemplate(dnOther.AttributeName, dnOther.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnOther.ModifyMode, true));
 				}
 			}
 
