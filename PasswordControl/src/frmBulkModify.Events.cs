@@ -275,7 +275,7 @@ namespace PasswordControl
 
         #region " LOAD / CLOSE "
 
-        #region Load and Close Events
+        #region Primary group and group membership
 
         private void getPrimaryGroupList()
         {
