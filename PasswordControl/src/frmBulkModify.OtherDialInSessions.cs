@@ -22,11 +22,11 @@ namespace PasswordControl
 			svsOther.ModifyMode = BulkModifyTemplate.ModifyModes.None;
 
 			{
-				var withBlock = ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaProperty)adProperties[cboADProperties.Text]);
-				lblSyntax.Text = "Syntax:" + Enum.GetName(typeof(System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax), withBlock.Syntax);
-				svsOther.AttributeName = withBlock.Name;
-				lblPropertyName.Text = withBlock.Name + ":";
-				switch (withBlock.Syntax)
+				var schemaProperty = ((System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaProperty)adProperties[cboADProperties.Text]);
+				lblSyntax.Text = "Syntax:" + Enum.GetName(typeof(System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax), schemaProperty.Syntax);
+				svsOther.AttributeName = schemaProperty.Name;
+				lblPropertyName.Text = schemaProperty.Name + ":";
+				switch (schemaProperty.Syntax)
 				{
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.CaseExactString:
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.CaseIgnoreString:
@@ -34,11 +34,11 @@ namespace PasswordControl
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int:
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int64:
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.DN:
-						if (withBlock.IsSingleValued)
+						if (schemaProperty.IsSingleValued)
 						{
 							//Single-Valued String
 							//Validate for integer
-							if (withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int | withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int64)
+							if (schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int | schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int64)
 							{
 								svsOther.RegExValidation = "^-{0,1}\\d+$";
 								svsOther.RegExValidationFailureNotice = "A numeric value is expected";
@@ -47,10 +47,10 @@ namespace PasswordControl
 							else
 							{
 								//remove any regex validation
-								if (withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.DN)
+								if (schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.DN)
 								{
 									grpDNEditor.Visible = true;
-									dnOther.AttributeName = withBlock.Name;
+									dnOther.AttributeName = schemaProperty.Name;
 								}
 								else
 								{
@@ -64,7 +64,7 @@ namespace PasswordControl
 						{
 							//multi-valued string
 							//Validate for integer
-							if (withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int | withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int64)
+							if (schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int | schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Int64)
 							{
 								MultiValuedString1.RegExValidation = "^-{0,1}\\d+$";
 								MultiValuedString1.RegExValidationFailureNotice = "A numeric value is expected";
@@ -73,10 +73,10 @@ namespace PasswordControl
 							else
 							{
 								//remove any regex validation
-								if (withBlock.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.DN)
+								if (schemaProperty.Syntax == System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.DN)
 								{
 									grpMVDN.Visible = true;
-									MultiValuedDN1.AttributeName = withBlock.Name;
+									MultiValuedDN1.AttributeName = schemaProperty.Name;
 								}
 								else
 								{
@@ -90,13 +90,13 @@ namespace PasswordControl
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.OctetString:
 						//OctetString
 						grpOctetStringEditor.Visible = true;
-						OctetString1.isMultiValued = !withBlock.IsSingleValued;
+						OctetString1.isMultiValued = !schemaProperty.IsSingleValued;
 						break;
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.Bool:
 						//Boolean - Happens to be single-valued, there's no
 						//multi-valued booleans so far as I know.
 						grpBlnEditor.Visible = true;
-						lblBln.Text = withBlock.Name;
+						lblBln.Text = schemaProperty.Name;
 						break;
 					case System.DirectoryServices.ActiveDirectory.ActiveDirectorySyntax.NumericString:
 						break;
