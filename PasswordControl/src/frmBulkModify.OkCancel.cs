@@ -311,20 +311,20 @@ namespace PasswordControl
             {
                 if (chkEnableEndSession.Checked)
                 {
-                    int u = Convert.ToInt32((numEndDays.Value * 24 * 60) + (numEndHours.Value * 60) + NumEndMin.Value);
-                    templateQuery.Add(new BulkModifyTemplate("MaxDisconnectionTime", u, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
+                    int minutes = Convert.ToInt32((numEndDays.Value * 24 * 60) + (numEndHours.Value * 60) + NumEndMin.Value);
+                    templateQuery.Add(new BulkModifyTemplate("MaxDisconnectionTime", minutes, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
 
                 if (chkEnableActiveSessionLimit.Checked)
                 {
-                    int u = Convert.ToInt32((numActiveDays.Value * 24 * 60) + (numActiveHours.Value * 60) + numActiveMin.Value);
-                    templateQuery.Add(new BulkModifyTemplate("MaxConnectionTime", u, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
+                    int minutes = Convert.ToInt32((numActiveDays.Value * 24 * 60) + (numActiveHours.Value * 60) + numActiveMin.Value);
+                    templateQuery.Add(new BulkModifyTemplate("MaxConnectionTime", minutes, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
 
                 if (chkEnableIdleSessionLimit.Checked)
                 {
-                    int u = Convert.ToInt32((numIdleDays.Value * 24 * 60) + (numIdleHours.Value * 60) + numIdleMin.Value);
-                    templateQuery.Add(new BulkModifyTemplate("MaxIdleTime", u, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
+                    int minutes = Convert.ToInt32((numIdleDays.Value * 24 * 60) + (numIdleHours.Value * 60) + numIdleMin.Value);
+                    templateQuery.Add(new BulkModifyTemplate("MaxIdleTime", minutes, BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
 
                 if (chkEnableSessionLimitReached.Checked)
