@@ -208,7 +208,7 @@ namespace Tests
                 b.Tab(b.F.tabOrganization);
                 CheckName(b.F.dnManager, "jsmith");
                 Assert.True(b.F.dnManager.lblDNOK.Visible);
-                Assert.Equal("CN=John Smith," + Staff, b.F.dnManager.DistinguishedName2);
+                Assert.Equal("CN=John Smith," + Staff, b.F.dnManager.Value);
                 b.F.svsTitle.txtValue.Text = "Clerk";
                 var list = b.OK();
                 Expect(list, "manager", BulkModifyTemplate.ModifyModes.Replace, "CN=John Smith," + Staff);
@@ -225,7 +225,7 @@ namespace Tests
                 CheckName(b.F.dnManager, "nosuchuser");
                 Assert.True(b.F.dnManager.lblDNError.Visible);
                 Assert.False(b.F.dnManager.lblDNOK.Visible);
-                Assert.Equal("nosuchuser", b.F.dnManager.DistinguishedName2);
+                Assert.Equal("nosuchuser", b.F.dnManager.Value);
             }
         }
 

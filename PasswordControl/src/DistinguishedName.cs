@@ -367,7 +367,7 @@ namespace PasswordControl
          }
       }
 
-      public string DistinguishedName2
+      public string Value
       {
          get
          {

@@ -1820,7 +1820,7 @@ namespace PasswordControl
             // dnManager
             // 
             this.dnManager.AttributeName = "manager";
-            this.dnManager.DistinguishedName2 = "";
+            this.dnManager.Value = "";
             this.dnManager.DNSDomainName = null;
             this.dnManager.Location = new System.Drawing.Point(112, 28);
             this.dnManager.ModifyMode = PasswordControl.BulkModifyTemplate.ModifyModes.None;
@@ -3395,7 +3395,7 @@ namespace PasswordControl
             // dnOther
             // 
             this.dnOther.AttributeName = "";
-            this.dnOther.DistinguishedName2 = "";
+            this.dnOther.Value = "";
             this.dnOther.DNSDomainName = null;
             this.dnOther.Location = new System.Drawing.Point(13, 30);
             this.dnOther.ModifyMode = PasswordControl.BulkModifyTemplate.ModifyModes.None;

@@ -30,7 +30,7 @@ namespace PasswordControl
 
             if (dnManager.ModifyMode != BulkModifyTemplate.ModifyModes.None)
             {
-                templateQuery.Add(new BulkModifyTemplate(dnManager.AttributeName, dnManager.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnManager.ModifyMode, true));
+                templateQuery.Add(new BulkModifyTemplate(dnManager.AttributeName, dnManager.Value, BulkModifyTemplate.FrameworkTypes.String, dnManager.ModifyMode, true));
             }
 
             //Add the Other Attributes

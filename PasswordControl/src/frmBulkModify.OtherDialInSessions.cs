@@ -178,7 +178,7 @@ namespace PasswordControl
 			{
 				if (dnOther.ModifyMode != BulkModifyTemplate.ModifyModes.None)
 				{
-					BulkModifyTemplates.Add(new BulkModifyTemplate(dnOther.AttributeName, dnOther.DistinguishedName2, BulkModifyTemplate.FrameworkTypes.String, dnOther.ModifyMode, true));
+					BulkModifyTemplates.Add(new BulkModifyTemplate(dnOther.AttributeName, dnOther.Value, BulkModifyTemplate.FrameworkTypes.String, dnOther.ModifyMode, true));
 				}
 			}
 
