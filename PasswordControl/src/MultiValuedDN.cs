@@ -805,7 +805,7 @@ namespace PasswordControl
             // RunWorkerCompleted re-enables it on both success and failure, for the modes that
             // carry values.
             this.pnlMVString.Enabled = false;
-            // call the bgworker to verifty the dn                        
+            // call the bgworker to verify the dn                        
             this.BackgroundWorker1.RunWorkerAsync();
          }
       }
