@@ -355,11 +355,11 @@ namespace PasswordControl {
 	    [MethodImpl(MethodImplOptions.Synchronized)]
 	    set {
 		if (_optClear != null) {
-		    _optClear.CheckedChanged -= optNone_CheckedChanged;
+		    _optClear.CheckedChanged -= opt_CheckedChanged;
 		}
 		_optClear = value;
 		if (_optClear != null) {
-		    _optClear.CheckedChanged += optNone_CheckedChanged;
+		    _optClear.CheckedChanged += opt_CheckedChanged;
 		}
 	    }
 	}
@@ -370,11 +370,11 @@ namespace PasswordControl {
 	    [MethodImpl(MethodImplOptions.Synchronized)]
 	    set {
 		if (_optNone != null) {
-		    _optNone.CheckedChanged -= optNone_CheckedChanged;
+		    _optNone.CheckedChanged -= opt_CheckedChanged;
 		}
 		_optNone = value;
 		if (_optNone != null) {
-		    _optNone.CheckedChanged += optNone_CheckedChanged;
+		    _optNone.CheckedChanged += opt_CheckedChanged;
 		}
 	    }
 	}
@@ -385,11 +385,11 @@ namespace PasswordControl {
 	    [MethodImpl(MethodImplOptions.Synchronized)]
 	    set {
 		if (_optRemove != null) {
-		    _optRemove.CheckedChanged -= optNone_CheckedChanged;
+		    _optRemove.CheckedChanged -= opt_CheckedChanged;
 		}
 		_optRemove = value;
 		if (_optRemove != null) {
-		    _optRemove.CheckedChanged += optNone_CheckedChanged;
+		    _optRemove.CheckedChanged += opt_CheckedChanged;
 		}
 	    }
 	}
@@ -400,11 +400,11 @@ namespace PasswordControl {
 	    [MethodImpl(MethodImplOptions.Synchronized)]
 	    set {
 		if (_optReplace != null) {
-		    _optReplace.CheckedChanged -= optNone_CheckedChanged;
+		    _optReplace.CheckedChanged -= opt_CheckedChanged;
 		}
 		_optReplace = value;
 		if (_optReplace != null) {
-		    _optReplace.CheckedChanged += optNone_CheckedChanged;
+		    _optReplace.CheckedChanged += opt_CheckedChanged;
 		}
 	    }
 	}
@@ -415,11 +415,11 @@ namespace PasswordControl {
 	    [MethodImpl(MethodImplOptions.Synchronized)]
 	    set {
 		if (_optAppend != null) {
-		    _optAppend.CheckedChanged -= optNone_CheckedChanged;
+		    _optAppend.CheckedChanged -= opt_CheckedChanged;
 		}
 		_optAppend = value;
 		if (_optAppend != null) {
-		    _optAppend.CheckedChanged += optNone_CheckedChanged;
+		    _optAppend.CheckedChanged += opt_CheckedChanged;
 		}
 	    }
 	}

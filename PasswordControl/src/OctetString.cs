@@ -184,7 +184,7 @@ namespace PasswordControl {
 	    cboEditAs.Text = "Hexadecimal";
 	}
 
-	private void optNone_CheckedChanged(object sender, EventArgs e)
+	private void opt_CheckedChanged(object sender, EventArgs e)
 	{
 	    // All five options share this handler; editing is off for None and Clear, which take no
 	    // value.
