@@ -384,8 +384,6 @@ namespace PasswordControl
             }
         }
      
-        // END_DESIGNER_GENERATED
-
         private string _attributeName;
 
         /// <summary>

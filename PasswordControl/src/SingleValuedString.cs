@@ -149,8 +149,6 @@ namespace PasswordControl
             }
         }
 
-        // END_DESIGNER_GENERATED
-
         private string _attributeName;
         private bool _allowClear = true;
         private BulkModifyTemplate.ModifyModes _modifyMode = BulkModifyTemplate.ModifyModes.None;
