@@ -510,7 +510,7 @@ namespace PasswordControl
                 System.DirectoryServices.ActiveDirectory.DirectoryContext forest = new System.DirectoryServices.ActiveDirectory.DirectoryContext(System.DirectoryServices.ActiveDirectory.DirectoryContextType.Forest);
 
                 System.DirectoryServices.ActiveDirectory.ActiveDirectorySchema thisSchema;
-                thisSchema = System.DirectoryServices.ActiveDirectory.ActiveDirectorySchema.GetSchema(new System.DirectoryServices.ActiveDirectory.DirectoryContext(System.DirectoryServices.ActiveDirectory.DirectoryContextType.Forest));
+                thisSchema = System.DirectoryServices.ActiveDirectory.ActiveDirectorySchema.GetSchema(forest);
                 System.DirectoryServices.ActiveDirectory.ActiveDirectorySchemaProperty thisProperty = thisSchema.FindProperty(_attributeName);
 
                 // For integer syntaxes RangeUpper bounds the numeric value, not the text length,
