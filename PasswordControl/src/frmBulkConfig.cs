@@ -28,21 +28,21 @@ namespace PasswordControl
 
         private void bttnOK_Click(object sender, EventArgs e)
         {
-            string strADPath = "";
+            string strLogsPath = "";
             try
             {
                 // The %mydocuments% token matches in any case (the rest of the path keeps its case,
                 // which matters where paths are case-sensitive); the expanded path is used only for
                 // the existence check.
-                strADPath = Microsoft.VisualBasic.Strings.Replace(txtPath.Text, "%mydocuments%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments, 1, -1, Microsoft.VisualBasic.CompareMethod.Text);
+                strLogsPath = Microsoft.VisualBasic.Strings.Replace(txtPath.Text, "%mydocuments%", MyProject.Computer.FileSystem.SpecialDirectories.MyDocuments, 1, -1, Microsoft.VisualBasic.CompareMethod.Text);
             }
             catch (Exception ex)
             {
                 // If the documents folder cannot be resolved, the text is checked as typed.
-                strADPath = txtPath.Text;
+                strLogsPath = txtPath.Text;
             }
             // An empty path gives false here, so the dialog stays open and shows the error.
-            bool folderExists = System.IO.Directory.Exists(strADPath);
+            bool folderExists = System.IO.Directory.Exists(strLogsPath);
             if (folderExists == true)
             {
                 // The raw text is stored, so any %mydocuments% token is kept unexpanded.
