@@ -446,13 +446,13 @@ namespace PasswordControl
 			{
 				string usrGUID = usermodNav.GetAttribute("UserGUID", "");
 				Guid ADUserGuid = new Guid(usrGUID);
-				string pathV = usermodNav.GetAttribute("Path", "");
+				string path = usermodNav.GetAttribute("Path", "");
 				List<BulkModifyTemplate> templates = new List<BulkModifyTemplate>();
 
 				LorsaRixADUser user;
 				try
 				{
-					user = new LorsaRixADUser(pathV);
+					user = new LorsaRixADUser(path);
 					// The stored path may now point to a different object or to nothing. If the
 					// object found there has a different GUID, the user is bound by GUID instead,
 					// so the logged account is the one restored.
