@@ -541,7 +541,7 @@ namespace PasswordControl
 				// The percentage is computed before the counter moves on. With usersCount 4 the
 				// bar shows 0, 25, 50 and 75. usersCount counts the same UserMod nodes being
 				// walked, so the value stays within 0 to 100.
-				tsProgress.Value = (int)Math.Round((double)(usersProcessed / (double)usersCount) * 100);
+				tsProgress.Value = (int)Math.Round((usersProcessed / (double)usersCount) * 100);
 				// DoEvents keeps the window painting during the loop. The Open and Rollback
 				// buttons were disabled first so neither can start again while this runs.
 				Application.DoEvents();
@@ -605,7 +605,7 @@ namespace PasswordControl
 							break;
 						default:
 							BulkModifyTemplate.FrameworkTypes frameworkType = (BulkModifyTemplate.FrameworkTypes)Conversions.ToInteger(Enum.Parse(typeof(BulkModifyTemplate.FrameworkTypes), node.Attributes["FrameworkType"].Value));
-							BulkModifyTemplate template = new BulkModifyTemplate(node.Attributes["Name"].Value.ToString(), frameworkType, BulkModifyTemplate.ModifyModes.Replace, false);
+							BulkModifyTemplate template = new BulkModifyTemplate(node.Attributes["Name"].Value, frameworkType, BulkModifyTemplate.ModifyModes.Replace, false);
 							template.ReplacePlaceHolders = false;
 							template.ModifyMode = BulkModifyTemplate.ModifyModes.Replace;
 							foreach (XmlNode node2 in node.SelectNodes("OldValues"))
@@ -648,7 +648,7 @@ namespace PasswordControl
 					bmUser.ApplyModifications();
 					bulkModifyLog.AddUser(ref bmUser);
 				}
-				tsProgress.Value = (int)Math.Round((double)(i / (double)usersCount) * 100);
+				tsProgress.Value = (int)Math.Round((i / (double)usersCount) * 100);
 				Application.DoEvents();
 				i += 1;
 			}
