@@ -54,7 +54,7 @@ namespace PasswordControl
 			this.bttnEnable = new System.Windows.Forms.Button();
 			this.bttnDisable = new System.Windows.Forms.Button();
 			this.bttnBulkModify = new System.Windows.Forms.Button();
-			this.sb1 = new System.Windows.Forms.StatusBar();
+			this.sbStatus = new System.Windows.Forms.StatusBar();
 			this.MenuStrip1.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)this.dgvUsers).BeginInit();
 			this.grpAccountControl.SuspendLayout();
@@ -297,12 +297,12 @@ namespace PasswordControl
 			this.bttnBulkModify.Text = "Bulk &Modify...";
 			this.bttnBulkModify.UseVisualStyleBackColor = true;
 			//
-			//sb1
+			//sbStatus
 			//
-			this.sb1.Location = new System.Drawing.Point(0, 454);
-			this.sb1.Name = "sb1";
-			this.sb1.Size = new System.Drawing.Size(744, 18);
-			this.sb1.TabIndex = 3;
+			this.sbStatus.Location = new System.Drawing.Point(0, 454);
+			this.sbStatus.Name = "sbStatus";
+			this.sbStatus.Size = new System.Drawing.Size(744, 18);
+			this.sbStatus.TabIndex = 3;
 			//
 			//frmBulkPasswordControl
 			//
@@ -311,7 +311,7 @@ namespace PasswordControl
 			this.ClientSize = new System.Drawing.Size(744, 472);
 			this.Controls.Add(this.dgvUsers);
 			this.Controls.Add(this.grpAccountControl);
-			this.Controls.Add(this.sb1);
+			this.Controls.Add(this.sbStatus);
 			this.Controls.Add(this.MenuStrip1);
 			this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
 			this.MainMenuStrip = this.MenuStrip1;
@@ -698,12 +698,12 @@ namespace PasswordControl
 			}
 		}
 
-		private System.Windows.Forms.StatusBar _sb1;
-		internal virtual System.Windows.Forms.StatusBar sb1
+		private System.Windows.Forms.StatusBar _sbStatus;
+		internal virtual System.Windows.Forms.StatusBar sbStatus
 		{
-			get { return _sb1; }
+			get { return _sbStatus; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			set { _sb1 = value; }
+			set { _sbStatus = value; }
 		}
 	}
 }

@@ -62,7 +62,7 @@ namespace PasswordControl
 			bttnEnable.Enabled = hasUsers;
 			bttnDisable.Enabled = hasUsers;
 			bttnBulkModify.Enabled = hasUsers;
-			sb1.Text = dtUsers.Rows.Count.ToString() + " user account(s) listed.  Minimum password length: " + _minPasswordLength.ToString();
+			sbStatus.Text = dtUsers.Rows.Count.ToString() + " user account(s) listed.  Minimum password length: " + _minPasswordLength.ToString();
 		}
 
 		private void dgvUsers_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -362,7 +362,7 @@ namespace PasswordControl
 			this.Cursor = Cursors.Default;
 			dgvUsers.AutoResizeColumns();
 			SetStatus();
-			sb1.Text = action + ": " + succeeded.ToString() + " succeeded, " + failed.ToString() + " failed, " + unchanged.ToString() + " unchanged.  Log: " + logFile;
+			sbStatus.Text = action + ": " + succeeded.ToString() + " succeeded, " + failed.ToString() + " failed, " + unchanged.ToString() + " unchanged.  Log: " + logFile;
 			if (My.MySettings.Default.DisplayResultsAfterAccountControl) {
 				showResults(logFile, bindingErrors);
 			}
@@ -390,7 +390,7 @@ namespace PasswordControl
 			string bindingErrors = "";
 			foreach (DataRow dr in dtUsers.Rows) {
 				string path = Conversions.ToString(dr["_ADsPath"]);
-				sb1.Text = "Modifying " + Conversions.ToString(dr["UserName"]) + "...";
+				sbStatus.Text = "Modifying " + Conversions.ToString(dr["UserName"]) + "...";
 				Application.DoEvents();
 				try {
 					LorsaRixADUser user = new LorsaRixADUser(path);
@@ -411,7 +411,7 @@ namespace PasswordControl
 			this.Cursor = Cursors.Default;
 			dgvUsers.AutoResizeColumns();
 			SetStatus();
-			sb1.Text = "Bulk Modify completed.  Log: " + logFile;
+			sbStatus.Text = "Bulk Modify completed.  Log: " + logFile;
 			if (My.MySettings.Default.DisplayResultsAfterBulkModify) {
 				showResults(logFile, bindingErrors);
 			}
