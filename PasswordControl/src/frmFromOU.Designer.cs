@@ -55,16 +55,15 @@ namespace PasswordControl
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = bttnOK_Click;
                 if (_bttnOK != null)
                 {
-                    _bttnOK.Click -= value1;
+                    _bttnOK.Click -= bttnOK_Click;
                 }
 
                 _bttnOK = value;
                 if (_bttnOK != null)
                 {
-                    _bttnOK.Click += value1;
+                    _bttnOK.Click += bttnOK_Click;
                 }
             }
         }
@@ -76,16 +75,15 @@ namespace PasswordControl
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value1 = bttnCancel_Click;
                 if (_bttnCancel != null)
                 {
-                    _bttnCancel.Click -= value1;
+                    _bttnCancel.Click -= bttnCancel_Click;
                 }
 
                 _bttnCancel = value;
                 if (_bttnCancel != null)
                 {
-                    _bttnCancel.Click += value1;
+                    _bttnCancel.Click += bttnCancel_Click;
                 }
             }
         }
