@@ -189,7 +189,7 @@ namespace PasswordControl
 							strReplace += ".0Z";
 						} else {
 							strReplace += ((tsOffset.Hours < 0) | (tsOffset.Minutes < 0)) ? ".0-" : ".0+";
-							strReplace += Strings.Right("0" + Math.Abs((double)tsOffset.Hours).ToString(), 2) + Strings.Right("00" + Conversions.ToString(Math.Abs(tsOffset.Minutes)), 2);
+							strReplace += Strings.Right("0" + Math.Abs(tsOffset.Hours).ToString(), 2) + Strings.Right("00" + Conversions.ToString(Math.Abs(tsOffset.Minutes)), 2);
 						}
 					}
 					//Aggregate new output filter 
