@@ -608,31 +608,31 @@ namespace PasswordControl
 							BulkModifyTemplate template = new BulkModifyTemplate(node.Attributes["Name"].Value, frameworkType, BulkModifyTemplate.ModifyModes.Replace, false);
 							template.ReplacePlaceHolders = false;
 							template.ModifyMode = BulkModifyTemplate.ModifyModes.Replace;
-							foreach (XmlNode node2 in node.SelectNodes("OldValues"))
+							foreach (XmlNode oldValuesNode in node.SelectNodes("OldValues"))
 							{
-								foreach (XmlNode node3 in node2.SelectNodes("Value"))
+								foreach (XmlNode valueNode in oldValuesNode.SelectNodes("Value"))
 								{
 									switch (frameworkType)
 									{
 										case BulkModifyTemplate.FrameworkTypes.ByteArray:
-											if (node3.InnerText.StartsWith("ExternalFile:"))
+											if (valueNode.InnerText.StartsWith("ExternalFile:"))
 											{
-												template.NewValues.Add(getFile(node3.InnerText.Substring(13)));
+												template.NewValues.Add(getFile(valueNode.InnerText.Substring(13)));
 											}
 											else
 											{
-												byte[] Bytes = Convert.FromBase64String(node3.InnerText);
+												byte[] Bytes = Convert.FromBase64String(valueNode.InnerText);
 												template.NewValues.Add(Bytes);
 											}
 											break;
 										case BulkModifyTemplate.FrameworkTypes.BrokenConnectionActions:
-											template.NewValues.Add(Enum.Parse(typeof(LorsaRixADUser.BrokenConnectionActions), node3.InnerText));
+											template.NewValues.Add(Enum.Parse(typeof(LorsaRixADUser.BrokenConnectionActions), valueNode.InnerText));
 											break;
 										case BulkModifyTemplate.FrameworkTypes.ReconnectionActions:
-											template.NewValues.Add(Enum.Parse(typeof(LorsaRixADUser.ReconnectionActions), node3.InnerText));
+											template.NewValues.Add(Enum.Parse(typeof(LorsaRixADUser.ReconnectionActions), valueNode.InnerText));
 											break;
 										default:
-											template.NewValues.Add(node3.InnerText);
+											template.NewValues.Add(valueNode.InnerText);
 											break;
 									}
 								}
