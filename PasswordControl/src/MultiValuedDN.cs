@@ -738,8 +738,7 @@ namespace PasswordControl
             var e = value.GetEnumerator();
             while (e.MoveNext())
             {
-               string o = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.Current);
-               this.lbDN.Items.Add(o);
+               this.lbDN.Items.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.Current));
             }
          }
       }
@@ -772,8 +771,7 @@ namespace PasswordControl
             var e = this.lbDN.Items.GetEnumerator();
             while (e.MoveNext())
             {
-               string s = Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.Current);
-               r.Add(s);
+               r.Add(Microsoft.VisualBasic.CompilerServices.Conversions.ToString(e.Current));
             }
 
             return r;

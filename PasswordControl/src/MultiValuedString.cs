@@ -545,8 +545,7 @@ namespace PasswordControl
             {
                 foreach (object o in lbMultiValuedString.Items)
                 {
-                    string temp = Conversions.ToString(o);
-                    retVal.Add(temp);
+                    retVal.Add(Conversions.ToString(o));
                 }
             }
 
