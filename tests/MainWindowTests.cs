@@ -231,7 +231,7 @@ namespace Tests
             Ui.Run(() => f.DomainPolicyToolStripMenuItem.PerformClick(), w =>
             {
                 var policy = (frmDomainPolicy)w;
-                length = policy.lblMimimumPasswordLength.Text;
+                length = policy.lblMinimumPasswordLength.Text;
                 threshold = policy.lblThreshold.Text;
                 duration = policy.lblDuration.Text;
                 return false;

@@ -64,8 +64,8 @@ namespace PasswordControl
 		[AccessedThroughProperty("lblMaximumPasswordAge")]
 		private Label _lblMaximumPasswordAge;
 
-		[AccessedThroughProperty("lblMimimumPasswordLength")]
-		private Label _lblMimimumPasswordLength;
+		[AccessedThroughProperty("lblMinimumPasswordLength")]
+		private Label _lblMinimumPasswordLength;
 
 		[AccessedThroughProperty("lblDuration")]
 		private Label _lblDuration;
@@ -314,16 +314,16 @@ namespace PasswordControl
 			}
 		}
 
-		internal virtual Label lblMimimumPasswordLength
+		internal virtual Label lblMinimumPasswordLength
 		{
 			get
 			{
-				return _lblMimimumPasswordLength;
+				return _lblMinimumPasswordLength;
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				_lblMimimumPasswordLength = value;
+				_lblMinimumPasswordLength = value;
 			}
 		}
 
@@ -477,7 +477,7 @@ namespace PasswordControl
 			this.PictureBox7 = new System.Windows.Forms.PictureBox();
 			this.lblThreshold = new System.Windows.Forms.Label();
 			this.lblDuration = new System.Windows.Forms.Label();
-			this.lblMimimumPasswordLength = new System.Windows.Forms.Label();
+			this.lblMinimumPasswordLength = new System.Windows.Forms.Label();
 			this.lblMinimumPasswordAge = new System.Windows.Forms.Label();
 			this.lblMaximumPasswordAge = new System.Windows.Forms.Label();
 			this.lblEnforcePasswordHistory = new System.Windows.Forms.Label();
@@ -505,7 +505,7 @@ namespace PasswordControl
 			this.Panel2.Controls.Add(this.PictureBox7);
 			this.Panel2.Controls.Add(this.lblThreshold);
 			this.Panel2.Controls.Add(this.lblDuration);
-			this.Panel2.Controls.Add(this.lblMimimumPasswordLength);
+			this.Panel2.Controls.Add(this.lblMinimumPasswordLength);
 			this.Panel2.Controls.Add(this.lblMinimumPasswordAge);
 			this.Panel2.Controls.Add(this.lblMaximumPasswordAge);
 			this.Panel2.Controls.Add(this.lblEnforcePasswordHistory);
@@ -559,10 +559,10 @@ namespace PasswordControl
             this.lblDuration.Name = "lblDuration";
             this.lblDuration.Size = new System.Drawing.Size(144, 23);
             this.lblDuration.TabIndex = 18;
-            this.lblMimimumPasswordLength.Location = new System.Drawing.Point(312, 107);
-            this.lblMimimumPasswordLength.Name = "lblMimimumPasswordLength";
-            this.lblMimimumPasswordLength.Size = new System.Drawing.Size(144, 23);
-            this.lblMimimumPasswordLength.TabIndex = 17;
+            this.lblMinimumPasswordLength.Location = new System.Drawing.Point(312, 107);
+            this.lblMinimumPasswordLength.Name = "lblMinimumPasswordLength";
+            this.lblMinimumPasswordLength.Size = new System.Drawing.Size(144, 23);
+            this.lblMinimumPasswordLength.TabIndex = 17;
             this.lblMinimumPasswordAge.Location = new System.Drawing.Point(312, 81);
             this.lblMinimumPasswordAge.Name = "lblMinimumPasswordAge";
             this.lblMinimumPasswordAge.Size = new System.Drawing.Size(144, 23);
@@ -742,12 +742,12 @@ namespace PasswordControl
                 var left23 = RuntimeHelpers.GetObjectValue(value23);
                 object right23 = " characters";
                 object middleResult23 = Operators.ConcatenateObject(left23, right23);
-                lblMimimumPasswordLength.Text = Conversions.ToString(middleResult23);
+                lblMinimumPasswordLength.Text = Conversions.ToString(middleResult23);
             } 
             catch (Exception ex3)
             { 
 
-                lblMimimumPasswordLength.Text = "Not Defined";
+                lblMinimumPasswordLength.Text = "Not Defined";
             }
             try
             {
