@@ -702,33 +702,25 @@ namespace PasswordControl
             {
                 // Each setting is read in its own try block, so one missing or unreadable
                 // attribute shows "Not Defined" only for that row and the others still load.
-                var value21 = defaultDN.Properties["maxPwdAge"].Value;
-                var obj21 = Int8ToSec(RuntimeHelpers.GetObjectValue(value21));
-                object left21 = RuntimeHelpers.GetObjectValue(obj21);
-                object right21 = RuntimeHelpers.GetObjectValue(86400);
+                object maxPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["maxPwdAge"].Value));
                 // Dividing seconds by 86400 gives days. Conversions.ToInteger rounds (banker's
                 // rounding) rather than truncating, so 1.5 days shows as 2. A maxPwdAge meaning
                 // "never expires" converts to a huge number of days or fails the integer
                 // conversion and shows "Not Defined".
-                object middleResult21 = Operators.DivideObject(left21, right21);
-                int maxPwdAge = Conversions.ToInteger(middleResult21);
+                int maxPwdAge = Conversions.ToInteger(Operators.DivideObject(maxPwdAgeSeconds, 86400));
                 lblMaximumPasswordAge.Text = Conversions.ToString(maxPwdAge) + " days";
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 lblMaximumPasswordAge.Text = "Not Defined";
             }
             try
             {
-                var value22 = defaultDN.Properties["minPwdAge"].Value;
-                var obj22 = Int8ToSec(RuntimeHelpers.GetObjectValue(value22));
-                object left22 = RuntimeHelpers.GetObjectValue(obj22);
-                object right22 = RuntimeHelpers.GetObjectValue(86400);
-                object middleResult22 = Operators.DivideObject(left22, right22);
-                int minPwdAge = Conversions.ToInteger(middleResult22);
+                object minPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["minPwdAge"].Value));
+                int minPwdAge = Conversions.ToInteger(Operators.DivideObject(minPwdAgeSeconds, 86400));
                 lblMinimumPasswordAge.Text = Conversions.ToString(minPwdAge) + " days";
             }
-            catch (Exception ex2)
+            catch (Exception)
             {
                 lblMinimumPasswordAge.Text = "Not Defined";
             }
@@ -738,68 +730,48 @@ namespace PasswordControl
                 // Integer8, so they skip Int8ToSec and are concatenated as-is. A missing attribute
                 // yields a null Value, and ConcatenateObject treats null as an empty string, so
                 // the row shows just the unit text rather than "Not Defined".
-                var value23 = defaultDN.Properties["minPwdLength"].Value;
-                var left23 = RuntimeHelpers.GetObjectValue(value23);
-                object right23 = " characters";
-                object middleResult23 = Operators.ConcatenateObject(left23, right23);
-                lblMinimumPasswordLength.Text = Conversions.ToString(middleResult23);
+                lblMinimumPasswordLength.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["minPwdLength"].Value), " characters"));
             } 
-            catch (Exception ex3)
+            catch (Exception)
             { 
 
                 lblMinimumPasswordLength.Text = "Not Defined";
             }
             try
             {
-                var value24 = defaultDN.Properties["lockoutDuration"].Value;
-                var obj24 = Int8ToSec(RuntimeHelpers.GetObjectValue(value24));
-                object left24 = RuntimeHelpers.GetObjectValue(obj24);
-                object right24 = 60;
+                object lockoutDurationSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutDuration"].Value));
                 // Lockout duration and observation window are shown in minutes, so seconds are
                 // divided by 60. Example: 1800 seconds shows as 30 minutes.
-                object middleResult24 = Operators.DivideObject(left24, right24);
-                int lockoutDuration = Conversions.ToInteger(middleResult24);
+                int lockoutDuration = Conversions.ToInteger(Operators.DivideObject(lockoutDurationSeconds, 60));
                 lblDuration.Text = Conversions.ToString(lockoutDuration) + " minutes";
             }
-            catch (Exception ex4)
+            catch (Exception)
             {
                 lblDuration.Text = "Not Defined";
             }
             try
             {
-                var value19 = RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutThreshold"].Value);
-                object left19 = RuntimeHelpers.GetObjectValue(value19);
-                object right19 = " invalid logon attempts";
-                object middleResult19 = Operators.ConcatenateObject(left19, right19);
-                lblThreshold.Text = Conversions.ToString(middleResult19);
+                lblThreshold.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutThreshold"].Value), " invalid logon attempts"));
             }
-            catch (Exception ex27)
+            catch (Exception)
             {
                 lblThreshold.Text = "Not Defined";
             }
             try
             {
-                var value20 = defaultDN.Properties["lockoutObservationWindow"].Value;
-                var obj20 = Int8ToSec(RuntimeHelpers.GetObjectValue(value20));
-                object left20 = RuntimeHelpers.GetObjectValue(obj20);
-                object right20 = 60;
-                object middleResult20 = Operators.DivideObject(left20, right20);
-                int lockoutObservationWindow = Conversions.ToInteger(middleResult20);
+                object observationWindowSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutObservationWindow"].Value));
+                int lockoutObservationWindow = Conversions.ToInteger(Operators.DivideObject(observationWindowSeconds, 60));
                 lblObservationWindow.Text = Conversions.ToString(lockoutObservationWindow) + " minutes";
             }
-            catch (Exception ex28)
+            catch (Exception)
             {
                 lblObservationWindow.Text = "Not Defined";
             }
             try
             {
-                var value18 = RuntimeHelpers.GetObjectValue(defaultDN.Properties["pwdHistoryLength"].Value);
-                object left18 = RuntimeHelpers.GetObjectValue(value18);
-                object right18 = " Passwords remembered";
-                object middleResult18 = Operators.ConcatenateObject(left18, right18);
-                lblEnforcePasswordHistory.Text = Conversions.ToString(middleResult18);
+                lblEnforcePasswordHistory.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["pwdHistoryLength"].Value), " Passwords remembered"));
             }
-            catch (Exception ex29)
+            catch (Exception)
             {
                 lblEnforcePasswordHistory.Text = "Not Defined";
             }
