@@ -784,25 +784,24 @@ namespace PasswordControl
 		/// </summary>
 		public object Int8ToSec(object objInt8)
 		{
-			object left = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(objInt8, null, "HighPart", new object[0], null, null, null));
-			object right = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(objInt8, null, "LowPart", new object[0], null, null, null));
+			object highPart = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(objInt8, null, "HighPart", new object[0], null, null, null));
+			object lowPart = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(objInt8, null, "LowPart", new object[0], null, null, null));
 			// LowPart comes back as a signed 32-bit value, so a negative LowPart means its top bit
 			// was set. Adding one to HighPart balances the 2^32 that the signed reading subtracts.
 			// Example: HighPart -1, LowPart -1 gives (0 * 4294967296) + -1 = -1 instead of the
 			// wrong -4294967297.
-			if (Operators.ConditionalCompareObjectLess(right, 0, false))
+			if (Operators.ConditionalCompareObjectLess(lowPart, 0, false))
 			{
-				left = Operators.AddObject(left, 1);
+				highPart = Operators.AddObject(highPart, 1);
 			}
 			// Multiplying by a double keeps the product in floating point, so a HighPart near the
 			// Int32 limits cannot overflow before the division.
-			object left2 = Operators.AddObject(Operators.MultiplyObject(left, 4294967296.0), right);
+			object ticks = Operators.AddObject(Operators.MultiplyObject(highPart, 4294967296.0), lowPart);
 			// Duration attributes are stored as negative tick counts. Negating makes the result
 			// positive, and dividing by 10,000,000 ticks per second yields seconds. Example:
 			// -36288000000000 ticks becomes 3628800 seconds, which is 42 days.
-			object left3 = Operators.NegateObject(RuntimeHelpers.GetObjectValue(left2));
-			object right2 = 10000000;
-			return Operators.DivideObject(RuntimeHelpers.GetObjectValue(left3), right2);
+			object positiveTicks = Operators.NegateObject(RuntimeHelpers.GetObjectValue(ticks));
+			return Operators.DivideObject(RuntimeHelpers.GetObjectValue(positiveTicks), 10000000);
 		}
 
 		private void bttnOK_Click(object sender, EventArgs e)
