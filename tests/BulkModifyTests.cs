@@ -273,7 +273,7 @@ namespace Tests
                 b.F.optAllowRemoteAccess.Checked = true;
                 b.F.chkEnableAssignStaticIP.Checked = true;
                 b.F.chkAssignStaticIP.Checked = true;
-                b.F.IpAddress1.IPAddress2 = "10.0.0.5";
+                b.F.IpAddress1.Address = "10.0.0.5";
                 b.F.chkEnableEnableStaticRoutes.Checked = true;
                 b.F.chkEnableStaticRoutes.Checked = true;
                 string notice = null;
@@ -285,11 +285,11 @@ namespace Tests
                     OnNextWindow("frmAddStaticRoute", add =>
                     {
                         var a = (frmAddStaticRoute)add;
-                        a.ipDestination.IPAddress2 = "10.1.0.0";
-                        a.ipMask.IPAddress2 = "255.0.255.0";                 // not a mask: refused
+                        a.ipDestination.Address = "10.1.0.0";
+                        a.ipMask.Address = "255.0.255.0";                 // not a mask: refused
                         OnNextWindow("MessageBoxForm", box => { notice = box.Text; box.Close(); });
                         a.bttnOK.PerformClick();
-                        a.ipMask.IPAddress2 = "255.255.0.0";
+                        a.ipMask.Address = "255.255.0.0";
                         a.numMetric.Value = 2;
                         a.bttnOK.PerformClick();
                     });

@@ -246,7 +246,7 @@ namespace PasswordControl
 			}
 		}
 
-		public string IPAddress2 {
+		public string Address {
 			get {
 				if (isValidIPAddress) {
 					// Parts are trimmed, so " 10" gives "10". An invalid entry gives an empty

@@ -88,7 +88,7 @@ namespace PasswordControl
 			//
 			//ipDestination
 			//
-			this._ipDestination.IPAddress2 = "";
+			this._ipDestination.Address = "";
 			this._ipDestination.Location = new Point(90, 15);
 			this._ipDestination.Name = "ipDestination";
 			this._ipDestination.Size = new Size(193, 23);
@@ -96,7 +96,7 @@ namespace PasswordControl
 			//
 			//ipMask
 			//
-			this._ipMask.IPAddress2 = "255.255.255.0";
+			this._ipMask.Address = "255.255.255.0";
 			this._ipMask.Location = new Point(90, 45);
 			this._ipMask.Name = "ipMask";
 			this._ipMask.Size = new Size(193, 23);
@@ -258,12 +258,12 @@ namespace PasswordControl
 				MessageBox.Show("Please enter a valid destination address", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			if (!this.ipMask.isValidIPAddress || !this.isValidMask(this.ipMask.IPAddress2)) {
+			if (!this.ipMask.isValidIPAddress || !this.isValidMask(this.ipMask.Address)) {
 				MessageBox.Show("Please enter a valid network mask, such as 255.255.255.0", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			this._destination = this.ipDestination.IPAddress2;
-			this._mask = this.ipMask.IPAddress2;
+			this._destination = this.ipDestination.Address;
+			this._mask = this.ipMask.Address;
 			this._metric = Conversions.ToInteger(this.numMetric.Value);
 			this.Close();
 		}

@@ -2171,7 +2171,7 @@ namespace PasswordControl
             // IpAddress1
             // 
             this.IpAddress1.Enabled = false;
-            this.IpAddress1.IPAddress2 = "";
+            this.IpAddress1.Address = "";
             this.IpAddress1.Location = new System.Drawing.Point(257, 322);
             this.IpAddress1.Name = "IpAddress1";
             this.IpAddress1.Size = new System.Drawing.Size(193, 23);

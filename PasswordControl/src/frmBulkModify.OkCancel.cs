@@ -246,7 +246,7 @@ namespace PasswordControl
                         return;
                     }
 
-                    templateQuery.Add(new BulkModifyTemplate("msRADIUSFramedIPAddress", ipAddressToInteger(IpAddress1.IPAddress2), BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
+                    templateQuery.Add(new BulkModifyTemplate("msRADIUSFramedIPAddress", ipAddressToInteger(IpAddress1.Address), BulkModifyTemplate.FrameworkTypes.Int32, BulkModifyTemplate.ModifyModes.Replace, false));
                 }
                 else
                 {
