@@ -233,7 +233,7 @@ namespace PasswordControl
 
 
 
-		#region Properities
+		#region Properties
 
 		public bool isValidIPAddress {
 			get {
