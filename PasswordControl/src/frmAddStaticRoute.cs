@@ -244,12 +244,12 @@ namespace PasswordControl
 		/// </summary>
 		private bool isValidMask(string mask)
 		{
-			uint m = 0;
-			foreach (string s in mask.Split('.')) {
-				m = (m << 8) | Conversions.ToUInteger(s);
+			uint maskBits = 0;
+			foreach (string octet in mask.Split('.')) {
+				maskBits = (maskBits << 8) | Conversions.ToUInteger(octet);
 			}
-			uint inv = ~m;
-			return (inv & (inv + 1)) == 0;
+			uint hostBits = ~maskBits;
+			return (hostBits & (hostBits + 1)) == 0;
 		}
 
 		private void bttnOK_Click(System.Object sender, System.EventArgs e)
