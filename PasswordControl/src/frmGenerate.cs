@@ -291,13 +291,13 @@ namespace PasswordControl
                 // handler.
                 if (_optMask != null)
                 {
-                    _optMask.CheckedChanged -= optMask_optStandard_CheckedChanged;
+                    _optMask.CheckedChanged -= optMode_CheckedChanged;
                 }
 
                 _optMask = value;
                 if (_optMask != null)
                 {
-                    _optMask.CheckedChanged += optMask_optStandard_CheckedChanged;
+                    _optMask.CheckedChanged += optMode_CheckedChanged;
                 }
             }
         }
@@ -313,13 +313,13 @@ namespace PasswordControl
             {
                 if (_optStandard != null)
                 {
-                    _optStandard.CheckedChanged -= optMask_optStandard_CheckedChanged;
+                    _optStandard.CheckedChanged -= optMode_CheckedChanged;
                 }
 
                 _optStandard = value;
                 if (_optStandard != null)
                 {
-                    _optStandard.CheckedChanged += optMask_optStandard_CheckedChanged;
+                    _optStandard.CheckedChanged += optMode_CheckedChanged;
                 }
             }
         }
@@ -392,13 +392,13 @@ namespace PasswordControl
             {
                 if (_optPassPhrase != null)
                 {
-                    _optPassPhrase.CheckedChanged -= optMask_optStandard_CheckedChanged;
+                    _optPassPhrase.CheckedChanged -= optMode_CheckedChanged;
                 }
 
                 _optPassPhrase = value;
                 if (_optPassPhrase != null)
                 {
-                    _optPassPhrase.CheckedChanged += optMask_optStandard_CheckedChanged;
+                    _optPassPhrase.CheckedChanged += optMode_CheckedChanged;
                 }
             }
         }
@@ -751,7 +751,7 @@ namespace PasswordControl
 
         }
 
-        private void optMask_optStandard_CheckedChanged(object sender, EventArgs e)
+        private void optMode_CheckedChanged(object sender, EventArgs e)
         {
             // One handler serves all three radio buttons. A switch raises it for both the button
             // losing and the button gaining the check, so it always recomputes every panel from
