@@ -722,7 +722,7 @@ namespace PasswordControl
             // NumericUpDown keeps its default range of 0 to 100 here, because no Minimum or
             // Maximum is set. A stored length outside that range makes this assignment throw, and
             // the form fails to load.
-            updPwdLen.Value = new decimal((int)My.MySettingsProperty.Settings.GeneratePasswordLength);
+            updPwdLen.Value = new decimal(My.MySettingsProperty.Settings.GeneratePasswordLength);
 
             chkUppercase.Checked = My.MySettingsProperty.Settings.GeneratePasswordIncludeUpperCase;
             chkLowercase.Checked = My.MySettingsProperty.Settings.GeneratePasswordIncludeLowerCase;
