@@ -21,38 +21,38 @@ namespace PasswordControl
 			ControlAppearance.SetControlStyle(this.Controls, MyProject.Forms.frmPasswordControl.AppStyle);
 			
 			// Add existing domain list items to combobox and listbox
-			string[] dList = MySettingsProperty.Settings.DomainList.Split(',');
+			string[] domains = MySettingsProperty.Settings.DomainList.Split(',');
 			// Splitting an empty setting yields one empty entry, and doubled commas yield more;
 			// these are skipped.
-			foreach (string s in dList) {
-				if (!(Operators.CompareString(s, "", false) == 0)) {
-					lbDomains.Items.Add(s);
-					cboDefaultDomain.Items.Add(s);
+			foreach (string domain in domains) {
+				if (!(Operators.CompareString(domain, "", false) == 0)) {
+					lbDomains.Items.Add(domain);
+					cboDefaultDomain.Items.Add(domain);
 				}
 			}		
 			
 			// Get saved settings
 			chkDynamicDomainList.Checked = MySettingsProperty.Settings.DynamicDomainList;
-			string dDef = MySettingsProperty.Settings.DefaultDomain;
+			string defaultDomain = MySettingsProperty.Settings.DefaultDomain;
 			// "*" marks a dynamic default, so the combo is cleared and locked and shows no name.
-			if (Operators.CompareString(dDef, "*", false) == 0) {
+			if (Operators.CompareString(defaultDomain, "*", false) == 0) {
 				chkDynamicDefaultDomain.Checked = true;
 				cboDefaultDomain.Text = "";
 				cboDefaultDomain.Enabled = false;
 			} else {
-				cboDefaultDomain.Text = dDef;
+				cboDefaultDomain.Text = defaultDomain;
 			}			
 			
 		}
 
 		private void bttnAdd_Click(System.Object sender, System.EventArgs e)
 		{
-			string dArg = txtDomain.Text;
+			string newDomain = txtDomain.Text;
 			
 			// Don't add blank domain names and don't add domain names with a comma in them (we use those as field delimiters in the configuration file)
-			if (!((Operators.CompareString(dArg, "", false) == 0) | dArg.IndexOf(",") >= 0)) {
-				cboDefaultDomain.Items.Add(dArg);
-				lbDomains.Items.Add(dArg);
+			if (!((Operators.CompareString(newDomain, "", false) == 0) | newDomain.IndexOf(",") >= 0)) {
+				cboDefaultDomain.Items.Add(newDomain);
+				lbDomains.Items.Add(newDomain);
 				txtDomain.Text = "";
 			}
 		}
@@ -73,21 +73,21 @@ namespace PasswordControl
 		private void bttnSave_Click(System.Object sender, System.EventArgs e)
 		{
 			// Save Settings
-			string dDef;
+			string defaultDomain;
 			// A checked box and a blank combo both save as "*", which the load step reads back as
 			// a dynamic default.
 			if (chkDynamicDefaultDomain.Checked) {
-				dDef = "*";
+				defaultDomain = "*";
 			} else {
-				dDef = cboDefaultDomain.Text;
-				if (Operators.CompareString(dDef, "", false) == 0) {
-					dDef = "*";
+				defaultDomain = cboDefaultDomain.Text;
+				if (Operators.CompareString(defaultDomain, "", false) == 0) {
+					defaultDomain = "*";
 				}
 			}
 			
 			try {
 				MySettingsProperty.Settings.DomainList = serializeDomainList();
-				MySettingsProperty.Settings.DefaultDomain = dDef;
+				MySettingsProperty.Settings.DefaultDomain = defaultDomain;
 				MySettingsProperty.Settings.DynamicDomainList = chkDynamicDomainList.Checked;
 				MySettingsProperty.Settings.Save();
 			} catch (Exception ex) {
@@ -103,9 +103,8 @@ namespace PasswordControl
 		private string serializeDomainList()
 		{
 			string sOut = "";
-			foreach (object l in lbDomains.Items) {
-				string sItem = Conversions.ToString(l);
-				sOut += sItem + ",";
+			foreach (object item in lbDomains.Items) {
+				sOut += Conversions.ToString(item) + ",";
 			}
 			
 			// Trim trailing comma
