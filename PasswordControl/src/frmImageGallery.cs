@@ -371,10 +371,10 @@ namespace PasswordControl
             // Each value is cast to byte[], so a non-binary value throws InvalidCastException.
             // GDI+ needs the stream for the life of the Image, so it is not disposed here. Any
             // format GDI+ can decode is accepted.
-            foreach (byte[] jpegBytes in _user.Properties[attributeName])
+            foreach (byte[] imageBytes in _user.Properties[attributeName])
             {
-                var jpegStream = new MemoryStream(jpegBytes);
-                userImages.Add(Image.FromStream(jpegStream));
+                var imageStream = new MemoryStream(imageBytes);
+                userImages.Add(Image.FromStream(imageStream));
             }
         }
 
