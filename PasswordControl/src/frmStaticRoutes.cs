@@ -571,12 +571,12 @@ namespace PasswordControl
 			// An empty Destination is treated as a cancelled add dialog, and no row is added. Mask
 			// and Metric are not checked here.
 			if (!string.IsNullOrEmpty(frm.Destination)) {
-				DataRow R = this.dtStaticRoutes.NewRow();
-				R["Destination"] = frm.Destination;
-				R["Mask"] = frm.Mask;
-				R["Metric"] = frm.Metric;
+				DataRow row = this.dtStaticRoutes.NewRow();
+				row["Destination"] = frm.Destination;
+				row["Mask"] = frm.Mask;
+				row["Metric"] = frm.Metric;
 
-				this.dtStaticRoutes.Rows.Add(R);
+				this.dtStaticRoutes.Rows.Add(row);
 			}
 			frm.Dispose();
 		}
@@ -585,8 +585,8 @@ namespace PasswordControl
 		{
 			// The grid is bound to dtStaticRoutes, so removing a grid row also deletes it from
 			// that table.
-			foreach (DataGridViewRow R in this.gvStaticRoutes.SelectedRows) {
-				this.gvStaticRoutes.Rows.Remove(R);
+			foreach (DataGridViewRow row in this.gvStaticRoutes.SelectedRows) {
+				this.gvStaticRoutes.Rows.Remove(row);
 			}
 		}
 		private void bttnCancel_Click(System.Object sender, System.EventArgs e)
