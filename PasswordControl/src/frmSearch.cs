@@ -441,7 +441,7 @@ namespace PasswordControl
         /// Holds the account under the last right-click. It is kept apart from sAMAccountName so
         /// that only choosing the menu item commits it.
         /// </summary>
-        private string tmpUser;
+        private string rightClickedUser;
 
         private void bttnSearch_Click(object sender, System.EventArgs e)
         {
@@ -529,7 +529,7 @@ namespace PasswordControl
         {
             // Closes with the right-clicked account even if a different node was selected earlier
             // by the keyboard or a left click.
-            sAMAccountName = tmpUser;
+            sAMAccountName = rightClickedUser;
             Close();
         }
 
@@ -541,7 +541,7 @@ namespace PasswordControl
             {
                 System.Drawing.Point clickPoint = new System.Drawing.Point(e.X, e.Y);
                 System.Windows.Forms.TreeNode clickedNode = tvUsers.GetNodeAt(clickPoint);
-                // Right-clicking empty space in the tree shows no menu and leaves tmpUser
+                // Right-clicking empty space in the tree shows no menu and leaves rightClickedUser
                 // unchanged.
                 if (clickedNode != null)
                 {
@@ -550,15 +550,15 @@ namespace PasswordControl
                     // names the account and never a child detail.
                     if (clickedNode.Parent == null)
                     {
-                        tmpUser = clickedNode.Text;
+                        rightClickedUser = clickedNode.Text;
                     }
                     else
                     {
-                        tmpUser = clickedNode.Parent.Text;
+                        rightClickedUser = clickedNode.Parent.Text;
                     }
                     // The single menu item is relabelled on every right click, for example "Load
                     // jsmith", so the user sees which account will be returned.
-                    mnuLoadUser.MenuItems[0].Text = "Load " + tmpUser;
+                    mnuLoadUser.MenuItems[0].Text = "Load " + rightClickedUser;
                     // clickPoint is in tree client coordinates, which matches what Show expects
                     // when tvUsers is given as the anchor control.
                     mnuLoadUser.Show(tvUsers, clickPoint);
