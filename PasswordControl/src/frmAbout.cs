@@ -609,31 +609,31 @@ namespace PasswordControl
         public bool OpenEmail(string EmailAddress, string Subject = "", string Body = "")
         {
             bool lWorked = true;
-            string lTemp = EmailAddress;
+            string mailtoLink = EmailAddress;
             // Strings.Left returns the whole string when it is shorter than 7 characters, so short
             // addresses are safe here. The match is case-insensitive, so "MAILTO:x" is not
             // prefixed a second time.
-            if (Strings.Left(lTemp, 7).ToLower() != "mailto:")
+            if (Strings.Left(mailtoLink, 7).ToLower() != "mailto:")
             {
-                lTemp = "mailto:" + lTemp;
+                mailtoLink = "mailto:" + mailtoLink;
             }
             if (Subject != "")
             {
-                lTemp += "?subject=" + Subject;
+                mailtoLink += "?subject=" + Subject;
             }
             if (Body != "")
             {
                 // The body joins with "?" only when no subject came first, otherwise with "&". For
                 // example, "a@b" with subject "Hi" and body "X" becomes
                 // "mailto:a@b?subject=Hi&body=X". Subject and body are appended exactly as passed.
-                lTemp += Interaction.IIf(Subject == "", "?", "&") + "body=" + Body;
+                mailtoLink += Interaction.IIf(Subject == "", "?", "&") + "body=" + Body;
             }
             try
             {
                 // Starting a mailto: string hands it to the shell's default mail handler. Any
                 // exception, such as having no handler registered, is turned into a false return
                 // rather than thrown.
-                Process.Start(lTemp);
+                Process.Start(mailtoLink);
             }
             catch (Exception)
             {
