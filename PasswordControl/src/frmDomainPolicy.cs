@@ -697,12 +697,12 @@ namespace PasswordControl
 			// The path is built from the Domain name alone, so the bind uses the current user's
 			// credentials. A bad domain name surfaces as an exception on the first Properties
 			// access, which every row catches as "Not Defined". The entry is not disposed here.
-			DirectoryEntry defaultDN = new DirectoryEntry("LDAP://" + Domain);
+			DirectoryEntry domainEntry = new DirectoryEntry("LDAP://" + Domain);
             try
             {
                 // Each setting is read in its own try block, so one missing or unreadable
                 // attribute shows "Not Defined" only for that row and the others still load.
-                object maxPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["maxPwdAge"].Value));
+                object maxPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(domainEntry.Properties["maxPwdAge"].Value));
                 // Dividing seconds by 86400 gives days. Conversions.ToInteger rounds (banker's
                 // rounding) rather than truncating, so 1.5 days shows as 2. A maxPwdAge meaning
                 // "never expires" converts to a huge number of days or fails the integer
@@ -716,7 +716,7 @@ namespace PasswordControl
             }
             try
             {
-                object minPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["minPwdAge"].Value));
+                object minPwdAgeSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(domainEntry.Properties["minPwdAge"].Value));
                 int minPwdAge = Conversions.ToInteger(Operators.DivideObject(minPwdAgeSeconds, 86400));
                 lblMinimumPasswordAge.Text = Conversions.ToString(minPwdAge) + " days";
             }
@@ -730,7 +730,7 @@ namespace PasswordControl
                 // Integer8, so they skip Int8ToSec and are concatenated as-is. A missing attribute
                 // yields a null Value, and ConcatenateObject treats null as an empty string, so
                 // the row shows just the unit text rather than "Not Defined".
-                lblMinimumPasswordLength.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["minPwdLength"].Value), " characters"));
+                lblMinimumPasswordLength.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(domainEntry.Properties["minPwdLength"].Value), " characters"));
             } 
             catch (Exception)
             { 
@@ -739,7 +739,7 @@ namespace PasswordControl
             }
             try
             {
-                object lockoutDurationSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutDuration"].Value));
+                object lockoutDurationSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(domainEntry.Properties["lockoutDuration"].Value));
                 // Lockout duration and observation window are shown in minutes, so seconds are
                 // divided by 60. Example: 1800 seconds shows as 30 minutes.
                 int lockoutDuration = Conversions.ToInteger(Operators.DivideObject(lockoutDurationSeconds, 60));
@@ -751,7 +751,7 @@ namespace PasswordControl
             }
             try
             {
-                lblThreshold.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutThreshold"].Value), " invalid logon attempts"));
+                lblThreshold.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(domainEntry.Properties["lockoutThreshold"].Value), " invalid logon attempts"));
             }
             catch (Exception)
             {
@@ -759,7 +759,7 @@ namespace PasswordControl
             }
             try
             {
-                object observationWindowSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(defaultDN.Properties["lockoutObservationWindow"].Value));
+                object observationWindowSeconds = Int8ToSec(RuntimeHelpers.GetObjectValue(domainEntry.Properties["lockoutObservationWindow"].Value));
                 int lockoutObservationWindow = Conversions.ToInteger(Operators.DivideObject(observationWindowSeconds, 60));
                 lblObservationWindow.Text = Conversions.ToString(lockoutObservationWindow) + " minutes";
             }
@@ -769,7 +769,7 @@ namespace PasswordControl
             }
             try
             {
-                lblEnforcePasswordHistory.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(defaultDN.Properties["pwdHistoryLength"].Value), " Passwords remembered"));
+                lblEnforcePasswordHistory.Text = Conversions.ToString(Operators.ConcatenateObject(RuntimeHelpers.GetObjectValue(domainEntry.Properties["pwdHistoryLength"].Value), " Passwords remembered"));
             }
             catch (Exception)
             {
