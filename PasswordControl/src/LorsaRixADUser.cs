@@ -353,7 +353,7 @@ namespace PasswordControl
 
 		public string GUIDasOctetString
 		{
-			get{return ConvertGuidToOctectString(Guid);}
+			get{return ConvertGuidToOctetString(Guid);}
 		}
 
 		public int MaxDisconnectionTime
@@ -1005,7 +1005,7 @@ namespace PasswordControl
 		}
 
 
-		public static string ConvertGuidToOctectString(System.Guid objectGuid)
+		public static string ConvertGuidToOctetString(System.Guid objectGuid)
 		{
 			// ToByteArray gives the GUID in its stored byte order, not the order of its string
 			// form, which is what an LDAP objectGUID filter compares.
