@@ -360,11 +360,11 @@ namespace PasswordControl
 		{
 			get
 			{
-				int MaxIdleTime = 0;
+				int MaxDisconnectTime = 0;
 				try
 				{
-					MaxIdleTime = Conversions.ToInteger(InvokeGet("MaxDisconnectionTime"));
-					return MaxIdleTime;
+					MaxDisconnectTime = Conversions.ToInteger(InvokeGet("MaxDisconnectionTime"));
+					return MaxDisconnectTime;
 				}
 				catch(Exception ex)
 				{
@@ -372,7 +372,7 @@ namespace PasswordControl
 					// reached; it only satisfies the compiler.
 					throwTSException(ex);
 				}
-				return MaxIdleTime;
+				return MaxDisconnectTime;
 			}
 			set
 			{
