@@ -314,7 +314,6 @@ namespace PasswordControl
 			}
 			set
 			{
-				Guid CHANGE_PASSWORD_GUID = new Guid("{AB721A53-1E2F-11D0-9819-00AA0040529B}");
 				// The DACL must be in the security mask before ObjectSecurity is read and
 				// committed, or the rewritten rules are not written back.
 				this.Options.SecurityMasks = System.DirectoryServices.SecurityMasks.Dacl;
