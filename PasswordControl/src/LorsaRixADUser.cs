@@ -970,7 +970,7 @@ namespace PasswordControl
 		/// </summary>
 		private void throwTSException(Exception ex)
 		{
-			throw new Exception("TsUserEx.dll is required to read/modify terminal services attributes.  You might need to install the Windows 2003 Administrative Tools Pack.\r\n" + ex.Message.ToString(), ex);
+			throw new Exception("TsUserEx.dll is required to read/modify terminal services attributes.  You might need to install the Windows 2003 Administrative Tools Pack.\r\n" + ex.Message, ex);
 		}
 
 
@@ -980,7 +980,7 @@ namespace PasswordControl
 			long val = 0;
 			if(value != null){
 				// HighPart is signed, so the result keeps the sign of the high half.
-				val = (long)(value.HighPart);
+				val = value.HighPart;
 				val <<= 32;
 				checked{
 				// LowPart holds the low 32 bits, so it is added unsigned: 0x7FFFFFFF/-1 (never
