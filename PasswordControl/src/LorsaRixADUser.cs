@@ -853,7 +853,6 @@ namespace PasswordControl
 		public bool UnlockAccount()
 		{
 			string errorResult = "";
-			string displayName = "Unlock Account";
 			// Throws NullReferenceException if sAMAccountName is not set, before the try block.
 			string userName = this.Properties["sAMAccountName"].Value.ToString();
 			bool result = false;
