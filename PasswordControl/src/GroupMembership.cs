@@ -273,9 +273,9 @@ namespace PasswordControl
 		private Hashtable getPrimaryGroups(string strDomain)
 		{
 			Hashtable hPrimaryGroups = new Hashtable();
-			string grpSrchFiter = "(objectCategory=Group)";
+			string grpSrchFilter = "(objectCategory=Group)";
 			DirectoryEntry root = new DirectoryEntry("LDAP://" + strDomain);
-			DirectorySearcher grpSearcher = new DirectorySearcher(root, grpSrchFiter);
+			DirectorySearcher grpSearcher = new DirectorySearcher(root, grpSrchFilter);
 			grpSearcher.PropertiesToLoad.Add("PrimaryGroupToken");
 			grpSearcher.PropertiesToLoad.Add("distinguishedName");
 
