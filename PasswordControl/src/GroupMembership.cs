@@ -18,7 +18,7 @@ namespace PasswordControl
 	{
 		private DataTable dtMemberList = new DataTable();
 		private Hashtable hGroups = new Hashtable();
-		private Hashtable colOfhPrimaryGroups = new Hashtable();
+		private Hashtable primaryGroupsByDomain = new Hashtable();
 		/// <summary>
 		/// Fetches the group from the directory on first use, then answers from the cached table.
 		/// The member name is compared as stored, while the cache key is lower-cased.
@@ -250,8 +250,8 @@ namespace PasswordControl
 					hGroups.Clear();
 				}
 			}
-			lock (colOfhPrimaryGroups) {
-				colOfhPrimaryGroups.Clear();
+			lock (primaryGroupsByDomain) {
+				primaryGroupsByDomain.Clear();
 			}
 		}
 
@@ -261,11 +261,11 @@ namespace PasswordControl
 		/// </summary>
 		public string GetGroupDNFromPrimaryGroupToken(int token, string strDomain)
 		{
-			lock (colOfhPrimaryGroups) {
-				if (!colOfhPrimaryGroups.Contains(strDomain)) {
-					colOfhPrimaryGroups.Add(strDomain, getPrimaryGroups(strDomain));
+			lock (primaryGroupsByDomain) {
+				if (!primaryGroupsByDomain.Contains(strDomain)) {
+					primaryGroupsByDomain.Add(strDomain, getPrimaryGroups(strDomain));
 				}
-				Hashtable hash = (Hashtable)colOfhPrimaryGroups[strDomain];
+				Hashtable hash = (Hashtable)primaryGroupsByDomain[strDomain];
 				return hash[token].ToString();
 			}
 		}
