@@ -86,17 +86,17 @@ namespace PasswordControl
 
 		private GroupMembership()
 		{
-            DataColumn col1 = dtMemberList.Columns.Add("GroupName", typeof(string));
-			DataColumn col2 = dtMemberList.Columns.Add("MemberName", typeof(string));
+            DataColumn groupNameColumn = dtMemberList.Columns.Add("GroupName", typeof(string));
+			DataColumn memberNameColumn = dtMemberList.Columns.Add("MemberName", typeof(string));
 			dtMemberList.Columns.Add("MemberType", typeof(string));
 			dtMemberList.Columns.Add("IsNested", typeof(bool));
-			DataColumn col3 = dtMemberList.Columns.Add("Domain", typeof(string));
+			DataColumn domainColumn = dtMemberList.Columns.Add("Domain", typeof(string));
 			// The key takes the domain too, so the same group and member can be stored for each
 			// domain.
 			dtMemberList.PrimaryKey = new DataColumn[] {
-				col1,
-				col2,
-				col3
+				groupNameColumn,
+				memberNameColumn,
+				domainColumn
 			};
 		}
 
