@@ -47,11 +47,10 @@ namespace PasswordControl
 			memberName = memberName.Replace("'", "''");
 			strDomain = strDomain.Replace("'", "''");
 			// GetUpperBound(0) is -1 for an empty result, so any match gives 0 or more.
-			if (Conversion.Val(dtMemberList.Select("GroupName='" + groupName + "' AND MemberName = '" + memberName + "' AND Domain = '" + strDomain + "'").GetUpperBound(0)) >= 0) {
+			if (dtMemberList.Select("GroupName='" + groupName + "' AND MemberName = '" + memberName + "' AND Domain = '" + strDomain + "'").GetUpperBound(0) >= 0) {
 				return true;
 			} else {
-				bool result = false;
-				return result;
+				return false;
 			}
 		}
 
