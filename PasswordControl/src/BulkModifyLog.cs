@@ -126,13 +126,13 @@ namespace PasswordControl
             w.WriteAttributeString("Result", Enum.GetName(typeof(BulkModifyResult.ResultType), r.Result));
             w.WriteAttributeString("Detail", r.Detail);
             w.WriteStartElement("OldValues");
-            IEnumerator objo = null;
+            IEnumerator oldValuesEnumerator = null;
             try
             {
-                objo = r.OldValues.GetEnumerator();
-                while (objo.MoveNext())
+                oldValuesEnumerator = r.OldValues.GetEnumerator();
+                while (oldValuesEnumerator.MoveNext())
                 {
-                    object o = objo.Current;
+                    object o = oldValuesEnumerator.Current;
                     // For ByteArray results every value is cast to byte[], so a value of another
                     // type here throws. A null is skipped, as in the branch below.
                     if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray && o != null)
@@ -154,20 +154,20 @@ namespace PasswordControl
             }
             finally
             {
-                if (objo is IDisposable)
+                if (oldValuesEnumerator is IDisposable)
                 {
-                    ((IDisposable)objo).Dispose();
+                    ((IDisposable)oldValuesEnumerator).Dispose();
                 }
             }
             w.WriteEndElement();
             w.WriteStartElement("NewValues");
-			IEnumerator objs = null;
+			IEnumerator newValuesEnumerator = null;
             try
             {
-				objs = r.NewValues.GetEnumerator();
-                while (objs.MoveNext())
+				newValuesEnumerator = r.NewValues.GetEnumerator();
+                while (newValuesEnumerator.MoveNext())
                 {
-                    object o = objs.Current;
+                    object o = newValuesEnumerator.Current;
                     if (r.FrameworkType == BulkModifyTemplate.FrameworkTypes.ByteArray && o != null)
                     {
                         if (((byte[])o).Length > 1024)
@@ -188,9 +188,9 @@ namespace PasswordControl
             }
             finally
             {
-                if (objs is IDisposable)
+                if (newValuesEnumerator is IDisposable)
                 {
-                    ((IDisposable)objs).Dispose();
+                    ((IDisposable)newValuesEnumerator).Dispose();
                 }
             }
             w.WriteEndElement();
