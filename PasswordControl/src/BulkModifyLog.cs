@@ -77,14 +77,12 @@ namespace PasswordControl
         private void writeStartUser(Guid userGUID, string path)
         {
             userCount = userCount + 1;
-            XmlTextWriter w;
-            w = xmlWriter;
+            XmlTextWriter w = xmlWriter;
             w.WriteStartElement("UserMod");
             w.WriteAttributeString("UserGUID", Convert.ToString(userGUID));
 
             w.WriteAttributeString("Path", path);
             w.WriteAttributeString("Num", Convert.ToString(num));
-            w = null;
         }
 
         public void WriteEndUser()
@@ -117,8 +115,7 @@ namespace PasswordControl
                     validationErrorCount = validationErrorCount + 1;
                     break;
             }
-            XmlTextWriter w;
-            w = xmlWriter;
+            XmlTextWriter w = xmlWriter;
             w.WriteStartElement("Attribute");
             w.WriteAttributeString("Name", r.AttributeName);
             w.WriteAttributeString("FrameworkType", Enum.GetName(typeof(BulkModifyTemplate.FrameworkTypes), r.FrameworkType));
@@ -195,7 +192,6 @@ namespace PasswordControl
             }
             w.WriteEndElement();
             w.WriteEndElement();
-            w = null;
         }
 
 
@@ -264,8 +260,7 @@ namespace PasswordControl
             }
 
             var hasher = new System.Security.Cryptography.SHA512Managed();
-            string hash;
-            hash = Convert.ToBase64String(hasher.ComputeHash(data));
+            string hash = Convert.ToBase64String(hasher.ComputeHash(data));
             if (fileHashes.ContainsKey(hash))
             {
                 return Convert.ToString(fileHashes[hash]);
