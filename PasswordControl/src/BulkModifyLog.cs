@@ -31,11 +31,11 @@ namespace PasswordControl
         Hashtable fileHashes;
         ZipOutputStream strmZipOutputStream;
 
-        int num;
+        int userNumber;
         public BulkModifyLog()
         {
             fileHashes = new Hashtable();
-            num = 1;
+            userNumber = 1;
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace PasswordControl
                 addResult(r);
             }
             WriteEndUser();
-            num = num + 1;
+            userNumber = userNumber + 1;
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace PasswordControl
             w.WriteAttributeString("UserGUID", Convert.ToString(userGUID));
 
             w.WriteAttributeString("Path", path);
-            w.WriteAttributeString("Num", Convert.ToString(num));
+            w.WriteAttributeString("Num", Convert.ToString(userNumber));
         }
 
         public void WriteEndUser()
@@ -208,7 +208,7 @@ namespace PasswordControl
             userCount = 0;
             noChangeCount = 0;
             validationErrorCount = 0;
-            num = 1;
+            userNumber = 1;
             string fileName;
 
             if (isRollback == false)
