@@ -271,9 +271,9 @@ namespace PasswordControl
                 // Entry names are random GUIDs, so the "ExternalFile:" reference in the log is the
                 // only link between an entry and its value.
                 string fileName = Guid.NewGuid().ToString();
-                ZipEntry f = new ZipEntry(fileName);
-                f.Size = data.Length;
-                strmZipOutputStream.PutNextEntry(f);
+                ZipEntry entry = new ZipEntry(fileName);
+                entry.Size = data.Length;
+                strmZipOutputStream.PutNextEntry(entry);
                 strmZipOutputStream.Write(data, 0, data.Length);
                 fileHashes.Add(hash, fileName);
                 return fileName;
