@@ -80,8 +80,7 @@ namespace PasswordControl
                         // The file is closed however the read ends.
                         using (System.IO.FileStream fs = fi.OpenRead())
                         {
-                            long cnt;
-                            cnt = fs.Length;
+                            long cnt = fs.Length;
                             // The whole file is read into one array, so files larger than int
                             // range cannot be loaded this way. A single Read call is relied on to
                             // fill the array.
