@@ -147,7 +147,7 @@ namespace PasswordControl
             x.LoadXml(subExpr);
 
             System.Xml.XmlElement attr = x["attr"];
-            string atvalue = attr.InnerText;
+            string attrName = attr.InnerText;
 
             string transform = "";
             string transform2 = "";
@@ -190,9 +190,9 @@ namespace PasswordControl
 
             // Processing order is find/replace, then transform, then transform2, then prefix and
             // postfix.
-            if (user.Properties.Contains(atvalue))
+            if (user.Properties.Contains(attrName))
             {
-                string newvalue = Convert.ToString(user.Properties[atvalue].Value);
+                string newvalue = Convert.ToString(user.Properties[attrName].Value);
 
                 // REPLACE TEXT
                 if (findText != "")
@@ -233,7 +233,7 @@ namespace PasswordControl
                 }
                 else
                 {
-                    throw new Exception("Attribute '" + atvalue + "' not found");
+                    throw new Exception("Attribute '" + attrName + "' not found");
                 }
             }
 
