@@ -140,13 +140,13 @@ namespace PasswordControl
             if (endIndex < value.Length)
                 endfiller = value.Substring(endIndex, value.Length - endIndex);
 
-            System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
             // Turns off external resolution so the placeholder markup cannot pull in outside
             // resources.
-            x.XmlResolver = null;
-            x.LoadXml(subExpr);
+            doc.XmlResolver = null;
+            doc.LoadXml(subExpr);
 
-            System.Xml.XmlElement attr = x["attr"];
+            System.Xml.XmlElement attr = doc["attr"];
             string attrName = attr.InnerText;
 
             string transform = "";
