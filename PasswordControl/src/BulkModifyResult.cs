@@ -217,8 +217,7 @@ namespace PasswordControl
                     endfiller = replacePlaceholders(endfiller, ref user);
                 }
 
-                value = filler + prefix + newvalue + postfix + endfiller;
-                return value;
+                return filler + prefix + newvalue + postfix + endfiller;
             }
             else
             {
