@@ -58,10 +58,9 @@ namespace PasswordControl
 		{
 			lock (dtMemberList) {
 				lock (hGroups) {
-					string criteria = null;
 					// Only the Select criteria take the escaped names; the cache key and the
 					// directory lookup below use groupName as given, as IsMember does.
-					criteria = "GroupName='" + groupName.Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'";
+					string criteria = "GroupName='" + groupName.Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'";
 					if (Strings.StrComp(memberType, "", CompareMethod.Binary) != 0) {
 						criteria = criteria + " AND MemberType = '" + memberType.Replace("'", "''") + "'";
 					}
@@ -118,11 +117,9 @@ namespace PasswordControl
 		{
 			lock (dtMemberList) {
 				lock (hGroups) {
-					DirectoryEntry root = default(DirectoryEntry);
-					DirectorySearcher searcher = default(DirectorySearcher);
 					string srcfilter = "(&(objectCategory=group)(sAMAccountName=" + escapeLdapFilterValue(strGroup) + "))";
-					root = new DirectoryEntry("LDAP://" + strDomain);
-					searcher = new DirectorySearcher(root, srcfilter);
+					DirectoryEntry root = new DirectoryEntry("LDAP://" + strDomain);
+					DirectorySearcher searcher = new DirectorySearcher(root, srcfilter);
 					if (searcher.FindAll().Count == 0) {
 						return false;
 					} else {
@@ -139,12 +136,9 @@ namespace PasswordControl
 		/// </summary>
 		private void getGroupMembers(string strGroup, string strDomain)
 		{
-			DirectoryEntry root = null;
-			DirectorySearcher searcher = default(DirectorySearcher);
-			string srcfilter = null;
-			root = new DirectoryEntry("LDAP://" + strDomain);
-			srcfilter = "(&(objectCategory=group)(sAMAccountName=" + escapeLdapFilterValue(strGroup) + "))";
-			searcher = new DirectorySearcher(root, srcfilter);
+			DirectoryEntry root = new DirectoryEntry("LDAP://" + strDomain);
+			string srcfilter = "(&(objectCategory=group)(sAMAccountName=" + escapeLdapFilterValue(strGroup) + "))";
+			DirectorySearcher searcher = new DirectorySearcher(root, srcfilter);
 			searcher.PropertiesToLoad.Add("PrimaryGroupToken");
 			SearchResult res = searcher.FindOne();
 			if (res != null) {
