@@ -149,12 +149,12 @@ namespace PasswordControl
 
 				// The ADSI Members call returns the direct members only, so nested groups are
 				// expanded by recursion below.
-				foreach (object aResult in (IEnumerable)grpEntry.Invoke("Members", new object[] { })) {
-					if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(aResult, null, "Class", new object[] { }, null, null, null), "user", false)) {
-						if (!containsMember(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain)) {
+				foreach (object groupMember in (IEnumerable)grpEntry.Invoke("Members", new object[] { })) {
+					if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(groupMember, null, "Class", new object[] { }, null, null, null), "user", false)) {
+						if (!containsMember(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain)) {
 							dtMemberList.Rows.Add(new object[] {
 								strGroup,
-								NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null),
+								NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null),
 								"user",
 								false,
 								strDomain
@@ -162,13 +162,13 @@ namespace PasswordControl
 						} else {
 							// A member already copied as nested from a subgroup is also direct, so
 							// its flag is reset to direct.
-							updateNested(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain);
+							updateNested(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain);
 						}
-					} else if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(aResult, null, "Class", new object[] { }, null, null, null), "group", false)) {
-						if (!containsMember(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain)) {
+					} else if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(groupMember, null, "Class", new object[] { }, null, null, null), "group", false)) {
+						if (!containsMember(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain)) {
 							dtMemberList.Rows.Add(new object[] {
 								strGroup,
-								NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null),
+								NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null),
 								"group",
 								false,
 								strDomain
@@ -176,10 +176,10 @@ namespace PasswordControl
 							// The subgroup is loaded before its rows are copied up. Its rows are
 							// only added when it was not already listed here, which also stops
 							// endless recursion on a cycle of two groups.
-							getGroupMembers(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strDomain);
+							getGroupMembers(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strDomain);
 							// Rows of the subgroup, including its own nested ones, are copied with
 							// IsNested true. An existing row is never overwritten.
-							DataRow[] dr = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'");
+							DataRow[] dr = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'");
 							foreach (DataRow drRow in dr) {
 								if (!containsMember(drRow["MemberName"].ToString(), strGroup, strDomain)) {
 									dtMemberList.Rows.Add(new object[] {
@@ -192,7 +192,7 @@ namespace PasswordControl
 								}
 							}
 						} else {
-							updateNested(Conversions.ToString(NewLateBinding.LateGet(aResult, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain);
+							updateNested(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strGroup, strDomain);
 						}
 					}
 				}
