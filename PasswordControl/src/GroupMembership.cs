@@ -179,8 +179,8 @@ namespace PasswordControl
 							getGroupMembers(Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)), strDomain);
 							// Rows of the subgroup, including its own nested ones, are copied with
 							// IsNested true. An existing row is never overwritten.
-							DataRow[] dr = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'");
-							foreach (DataRow drRow in dr) {
+							DataRow[] subgroupRows = dtMemberList.Select("GroupName='" + Conversions.ToString(NewLateBinding.LateGet(groupMember, null, "sAMAccountName", new object[] { }, null, null, null)).Replace("'", "''") + "' AND Domain = '" + strDomain.Replace("'", "''") + "'");
+							foreach (DataRow drRow in subgroupRows) {
 								if (!containsMember(drRow["MemberName"].ToString(), strGroup, strDomain)) {
 									dtMemberList.Rows.Add(new object[] {
 										strGroup,
