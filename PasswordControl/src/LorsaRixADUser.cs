@@ -855,7 +855,6 @@ namespace PasswordControl
 			string errorResult = "";
 			// Throws NullReferenceException if sAMAccountName is not set, before the try block.
 			string userName = this.Properties["sAMAccountName"].Value.ToString();
-			bool result = false;
 
 			try
 			{
@@ -866,7 +865,7 @@ namespace PasswordControl
 					CommitChanges();
 					return true;
 				}
-				return result;
+				return false;
 			}
 			catch(System.UnauthorizedAccessException ex)
 			{
