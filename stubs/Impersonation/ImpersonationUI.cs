@@ -15,7 +15,8 @@ namespace Impersonation
 
 		/// <summary>
 		/// Asks for domain, user and password, checks them with a bind and makes them the logon
-		/// session, keeping the previous one for Revert. False when cancelled; a failed bind throws.
+		/// session, keeping the previous one for Revert. False when cancelled; a failed bind throws, and so
+		/// does an empty password, which a simple bind would take as unauthenticated for any name.
 		/// </summary>
 		public bool ShowLogon()
 		{
@@ -41,6 +42,7 @@ namespace Impersonation
 				if (f.ShowDialog() != DialogResult.OK) return false;
 				string domain = boxes[0].Text.Trim(), user = boxes[1].Text.Trim(), password = boxes[2].Text;
 				string bindName = user.IndexOfAny(new char[] { '@', '\\' }) >= 0 ? user : user + "@" + domain;
+				if (password == "") throw Ldap.Fail(new Novell.Directory.Ldap.LdapException("Invalid Credentials", Novell.Directory.Ldap.LdapException.INVALID_CREDENTIALS, ""));
 				Ldap.Run(Ldap.HostFor(domain), new string[] { bindName, password }, c => 0);
 				string[] saved = new string[3];
 				for (int i = 0; i < 3; i++) saved[i] = Environment.GetEnvironmentVariable(names[i]);
